@@ -363,6 +363,14 @@ namespace VELNEREX
             }
         }
 
+        /// <summary>
+        /// Receiver 정보를 ID 만으로 처리한다 (삭제: USE_FLAG = 'N').
+        /// </summary>
+        public void Receiver_Update(QUERYMode cmd, string RECEIVER_ID)
+        {
+            Receiver_Update(cmd, RECEIVER_ID, null, null, null, null, null, null);
+        }
+
         #endregion
 
         #region Config

@@ -288,7 +288,7 @@ namespace VELNEREX
                 foreach (string keyItem in _Data.Hash_Receiver_keys)
                 {
                     _FireDesk_Receiver receiver = (_FireDesk_Receiver)_Data.Hash_Receiver[keyItem];
-                    receiver.mdi.ShowControlWrite(true);
+                    receiver.mdi.ShowControlWrite(true, 0);
                 }
             }
         }
@@ -505,21 +505,22 @@ namespace VELNEREX
             return retVal;
         }
 
-        /// <summary>
-        /// 사용 중인 모든 리소스를 정리합니다.
-        /// </summary>
-		protected override void Dispose( bool disposing )
-		{
-            // components is disposed only on an explicit Dispose, not from the finalizer path.
-            if (disposing)
-            {
-                if (components != null)
-                {
-                    components.Dispose();
-                }
-            }
-            base.Dispose(disposing);
-		}
+        // Dispose is built once, from FireDesk.Designer.cs (same behaviour); this older copy stays as a comment.
+//        /// <summary>
+//        /// 사용 중인 모든 리소스를 정리합니다.
+//        /// </summary>
+//		protected override void Dispose( bool disposing )
+//		{
+//            // components is disposed only on an explicit Dispose, not from the finalizer path.
+//            if (disposing)
+//            {
+//                if (components != null)
+//                {
+//                    components.Dispose();
+//                }
+//            }
+//            base.Dispose(disposing);
+//		}
 
         
 	}

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
-using WindowsApplication2;
 
 namespace VELNEREX
 {
@@ -56,7 +55,8 @@ namespace VELNEREX
         #endregion =======================================================================
 
         #region --[ 컨트롤 ] ============================================================
-        private System.ComponentModel.IContainer components;
+        // components is declared once, in FireDesk.Designer.cs beside the Dispose that uses it.
+        //private System.ComponentModel.IContainer components;
         private System.Windows.Forms.Panel panel_Top;
         private System.Windows.Forms.Label label_FireAlert_inform_1th;
         private System.Windows.Forms.TextBox txtFirstFireWarnningMessage;

@@ -3,25 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using FirebirdSql.Data.FirebirdClient;
-using ActiveReports;
-using ActiveReports.Export.Pdf;
-using ActiveReports.Export.Xls;
-using ActiveReports.Viewer;
-using MouseKeyboardActivityMonitor;
 using System.Media;
-using MouseKeyboardActivityMonitor.WinApi;
-using VELNEREX.Source.Module.Network;
-using VELNEREX.Source.Module.Table;
-using VELNEREX.Source.Module.Database;
-using VELNEREX.Source.Module.Controll;
-using VELNEREX.Source.Module.Convert;
-using VELNEREX.Source.Module.Network.CLONE;
-using VELNEREX.Source.Module.Network.Device;
-using VELNEREX.Source.Modle.StructInfo;
-using VELNEREX.Source;
-using VELNEREX.Source.Module.Network.Packet;
-using VELNEREX.Source.Module.App;
-using ActiveReports.Export.Xls.Section;
 
 namespace VELNEREX
 {

@@ -2,11 +2,8 @@ namespace VELNEREX
 {
     using System.Drawing;
     using System.Windows.Forms;
-    using System.Windows.Forms.DataVisualization.Charting;
-    using AxMSMAPI1Lib;
     using FirebirdSql.Data.FirebirdClient;
     using System.Drawing.Drawing2D;
-    using FBNetwork;
 
     public partial class FireDesk_BigReceiver : System.Windows.Forms.Form
     {

@@ -4,8 +4,6 @@ using System.IO;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Net.Sockets;
-using PushSharp.Core;
-using PushSharp.Android;
 
 namespace VELNEREX
 {

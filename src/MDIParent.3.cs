@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Net.Sockets;
 using System.Drawing.Drawing2D;
-using SNC;
 
 using System.IO;
 using System.Collections;

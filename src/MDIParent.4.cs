@@ -3,7 +3,6 @@ using System.Data;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
-using System.Runtime.Serialization.Formats.Binary;
 using System.Runtime.Serialization.Json;
 using System.Security.Cryptography;
 using System.Windows.Forms;
@@ -13,7 +12,6 @@ using FirebirdSql.Data.FirebirdClient;
 using MouseKeyboardActivityMonitor;
 using System.Diagnostics;
 using MouseKeyboardActivityMonitor.WinApi;
-using PushSharp.Android;
 
 namespace VELNEREX
 {
@@ -156,7 +154,7 @@ namespace VELNEREX
 						+ ",'OF',1,1,10,0,1,1"
 						+ ",'I',1,'FIRE ON!','N')";
 
-					ExecuteNonQuery(sSql);
+					new DacUIProcess(myReceiverID).ExecuteNonQuery(sSql);
 				}
 
 				DBlabel.Text = "완료";
@@ -175,7 +173,7 @@ namespace VELNEREX
 			try
 			{
 				//데이터베이스 연결 문자열 생성함. 서버종류, 통신타입, 버퍼크기 등등			*legacy
-				string connectionString = string.Format("Server={0};User={1};Password={2};Database={3};Charset={4};ServerType={5}", "127.0.0.1", "SYSDBA", "YOUR_DB_PASSWORD", @"C:\FireTest\Receiver1\DB\VELNEREX.FDB", "KSC_5601", "0");
+				string connectionString = Util.GetConnectionStr(myReceiverID);
 				
 				//새로생성한 데이터베이스 연결문자열로 새로운 데이터베이스 커넥션 생성함
 				connection = new FbConnection(connectionString);

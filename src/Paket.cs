@@ -575,7 +575,7 @@ namespace VELNEREX
 				tempPKT.RPT_loop = RPT_loop;
 				tempPKT.BD_ID = IOBD_ID;
 				tempPKT.length = (byte) idx;
-				tempPKT.cmd = unchecked((byte) 0x03);
+				tempPKT.cmd = unchecked((byte) 0x63);
 				tempPKT.IVK_ID = IVK_ID;
 				tempPKT.RCVR_ID = RCV_ID;
 				tempPKT.Option1 = Brate;
@@ -652,9 +652,8 @@ namespace VELNEREX
 			try
 			{
 				PRTIO_Type2 tempPKT = new PRTIO_Type2();
-				// The checksum lands at offset 7, so it overwrites whatever the marshalled layout
-				// places at that offset.
-				int idx = 7;
+				// Option1 (the point id) sits at offset 7, so the checksum goes at offset 8.
+				int idx = 8;
 				tempPKT.head = 0x02;
 				tempPKT.RPT_loop = RPT_loop;
 				tempPKT.BD_ID = IOBD_ID;

@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using PushSharp.Android;
-using PushSharp.Core;
 
 namespace VELNEREX
 {

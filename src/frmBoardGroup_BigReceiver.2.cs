@@ -55,7 +55,7 @@ namespace VELNEREX {
 				button_end(false);
 				LFC.Log("타입: 수신기 조작 로그, 메세지: 시스템정보-중계기 상태보기-읽기명령 클릭");
 				dCommandResponse cmd = new dCommandResponse(BoardInfoAll);
-				CmdInfo cmdInfo = new CmdInfo(prt_cmd_define.PRT_COMM_SYSTEM_STATUS, mdi.myReceiverID, 1, 0, 0, cmd);
+				CmdInfo cmdInfo = new CmdInfo(prt_cmd_define.read_command_status, mdi.myReceiverID, 1, 0, 0, cmd);
 				cmdInfo.CommandType = "BS";
 				cmdInfo.ApplyRange = "B";		// 상태표시창 데이터를 의미
 				ui.runCommand(cmdInfo);

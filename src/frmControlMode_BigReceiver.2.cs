@@ -269,7 +269,7 @@ namespace VELNEREX
                         this.Cursor = Cursors.WaitCursor;
 
                         frmProgress pg = new frmProgress(mdi);
-                        CmdInfo info = new CmdInfo((prt_cmd_define)prt_cmd.cmd_test_cut, mdi.myReceiverID, 1, 0, 0, null);
+                        CmdInfo info = new CmdInfo(prt_cmd_define.CMD_QRY_CUTSTATUS, mdi.myReceiverID, 1, 0, 0, null);
                         info.CommandType = "DC";
                         info.ApplyRange = "L";
                         // The whole board list goes with the command, carrying the cut flags just
@@ -450,7 +450,7 @@ namespace VELNEREX
                     dCommandResponse D = new dCommandResponse(RepeaterInfoAll);
                     // The query goes to this station's receiver ID, not to the one chosen in the
                     // dialog. The reply is handled by RepeaterInfoAll.
-                    CmdInfo info = new CmdInfo(prt_cmd.cmd_repeater_info, mdi.myReceiverID, 1, ipt.LoopNo, ipt.BoardID, D);
+                    CmdInfo info = new CmdInfo(prt_cmd_define.read_point_repeater_all, mdi.myReceiverID, 1, ipt.LoopNo, ipt.BoardID, D);
                     mdi.ui.runCommand(info);
                 }
             }

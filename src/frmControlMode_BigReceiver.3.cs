@@ -761,7 +761,7 @@ namespace VELNEREX
 					RCVData_ReadRepeaterPointAll rtn = (RCVData_ReadRepeaterPointAll)cmd.ResponseData;
 					RepeaterData[] rpda = rtn.Data;
 
-					if (cmd.Command == prt_cmd_define.read_repeater_all || cmd.ResCommand == prt_res_define.read_repeater_all)
+					if (cmd.Command == prt_cmd_define.read_point_repeater_all || cmd.ResCommand == prt_res_define.read_repeater_all)
 					{
                         // Replies for a board or loop that is no longer shown are ignored, so a
                         // late response cannot overwrite the current grid.

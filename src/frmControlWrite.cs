@@ -34,6 +34,11 @@ namespace VELNEREX
             }
         }
 
+        private class controlWriteDevType
+        {
+            public string Dev_type = "";
+        }
+
         private delegate void deleFormInit();
         private MDIParent mdi = null;
         private controlWriteDevType[] devTypes = null;

@@ -1,22 +1,13 @@
-using AxetSystem;
 using System;
 using System.Collections;
 using System.Data;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using VELNEREX.vo;
 using System.Threading;
 using System.Drawing;
 using System.ComponentModel;
-using VELNEREX.dac;
-using ODF;
 using VELNEREX;
-using ReceiverUICore;
 using System.Collections.Generic;
-using ReceiverUICore.vo;
-using ReceiverUICore.define;
-using ReceiverUICore.info;
-using ReceiverProtocol2;
 
 namespace VELNEREX
 {

@@ -8,19 +8,6 @@ namespace VELNEREX
 {
 	public partial class frmReceiverConfig : Form
 	{
-		/// <summary>
-		/// 필수 디자이너 변수입니다.
-		/// </summary>
-		private System.ComponentModel.IContainer components = null;
- 
-		/// <summary>
-		/// This value is kept equal to mdi.MDIReceiverConfig_Change_Flag. Every assignment sets
-		/// both in one statement.
-		/// </summary>
-		private bool ThisReceiverConfig_Change_Flag
-		{
-			set; get;
-		}// end field
 
 		private void btnRepeaterSave_Click(object sender, EventArgs e)
 		{ 
@@ -938,35 +925,5 @@ namespace VELNEREX
 			base.Dispose(disposing);
 		}
  
-
-		 
-
-		private System.Windows.Forms.ComboBox cboBoardList;
-		private System.Windows.Forms.ComboBox cboLoopList;
-		 
-		private System.Windows.Forms.DataGridView dataGridView_Repeater_Main;
-
-		 
-		private System.Windows.Forms.DataGridView dataGridView_Repeater_Sub;
-
-		 
-		private System.Windows.Forms.Label lblRepeaterID;
-		
-		private System.Windows.Forms.Button btnReceiverWrite;
-
-		private System.Windows.Forms.TextBox txtPositionCode;
-		private System.Windows.Forms.TextBox txtPositionName;
-		private System.Windows.Forms.MaskedTextBox mskDeviceID;
-		private System.Windows.Forms.TextBox txtDeviceTypeCode;
-		private System.Windows.Forms.TextBox txtDeviceTypeName;
-		private System.Windows.Forms.TextBox txtDeviceMemo;
-		private System.Windows.Forms.CheckBox chkSelectAll;
-		 
-		private System.Windows.Forms.CheckBox chkFireResetFlag;
-		
-		private System.Windows.Forms.Label lblReceiverConfigChangeFlag;
-
-		private MDIParent mdi;
-		private RepeaterDeviceTypeInfo[] REP;
 	}
 }

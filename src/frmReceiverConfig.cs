@@ -648,7 +648,7 @@ namespace VELNEREX
             {
                 DacReceiverConfig dReceiverConfig = new DacReceiverConfig(mdi.myReceiverID);
 
-                DataTable tb = dReceiverConfig.Receiver_Select();
+                DataTable tb = dReceiverConfig.Receiver_Select(null, null);
 
                 listView1.Items.Clear();
 
