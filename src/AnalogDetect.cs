@@ -4,8 +4,8 @@ using System.Data;
 namespace VELNEREX
 {
     /// <summary>
-    /// 아날로그 감지기의 값 판정. 화재 기준값은 주간(TB_DAYTIME 의 시작~끝 시각)이면 FIRED_VALUE,
-    /// 야간이면 FIREN_VALUE 를 쓴다. TB_DAYTIME 이 없거나 비어 있으면 늘 주간이다.
+    /// 아날로그 감지기의 값 판정. 화재 기준값은 주간(TB_DAYTIME 의 시작~끝 시각)이면 FireDay,
+    /// 야간이면 FireNight 를 쓴다. TB_DAYTIME 이 없거나 비어 있으면 늘 주간이다.
     /// </summary>
     public class AnalogDetect
     {
@@ -66,11 +66,11 @@ namespace VELNEREX
         /// </summary>
         public int Get_LevelStatus(int analogValue, AnalogLevel analogLevel)
         {
-            int fireValue = DayTime ? analogLevel.FIRED_VALUE : analogLevel.FIREN_VALUE;
+            int fireValue = DayTime ? analogLevel.FireDay : analogLevel.FireNight;
 
             if (fireValue > 0 && analogValue >= fireValue) return 3;
-            if (analogLevel.PREFIRE_VALUE > 0 && analogValue >= analogLevel.PREFIRE_VALUE) return 2;
-            if (analogValue <= analogLevel.FAULT_VALUE) return 1;
+            if (analogLevel.PreFire > 0 && analogValue >= analogLevel.PreFire) return 2;
+            if (analogValue <= analogLevel.Fault) return 1;
             return 0;
         }
 

@@ -82,6 +82,8 @@ namespace VELNEREX
                     dataGridView_Operation.Rows[index].Cells[Column_Status.Index].Style.ForeColor = System.Drawing.Color.Gray;
                 }
             }
+            // No row stays selected, so every status shows in its own colour.
+            dataGridView_Operation.ClearSelection();
             this.Cursor = Cursors.Default;
         }
     }

@@ -1057,7 +1057,7 @@ namespace VELNEREX
                 else
                 {
                     LFC.Log("타입: 수신기 조작 로그, 메세지: 차단 메뉴 클릭");
-                    Form childForm = ShowChildForm(new frmControlMode());
+                    Form childForm = ShowChildForm(new frmControlMode_BigReceiver());
 
                 }
             }

@@ -360,7 +360,7 @@ namespace VELNEREX
                 else
                 {
                     LFC.Log("타입: 수신기 조작 로그, 메세지: 시스템정보-버전 정보 보기 메뉴 클릭");
-                    frmVersion form = new frmVersion();
+                    frmVersion_BigReceiver form = new frmVersion_BigReceiver();
                     Form frm = ShowChildForm(form);
                 }
             }

@@ -7,7 +7,6 @@ using System.Runtime.Serialization.Json;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 using System.Xml.Xsl;
-using ActiveReports.Viewer;
 using FirebirdSql.Data.FirebirdClient;
 using MouseKeyboardActivityMonitor;
 using System.Diagnostics;

@@ -264,7 +264,6 @@ namespace VELNEREX
             frmLogin login = new frmLogin(ConfigVO.Master_user_id, ConfigVO.Master_password);
             if (login.ShowDialog(this) == DialogResult.OK)
             {
-                LFC.Log("타입: 수신기 조작 로그, 메세지: 관리자 로그인");
                 ShowChildForm(childForm);
             }
             else
@@ -308,17 +307,15 @@ namespace VELNEREX
 
         #region 살아있는 이벤트 목록 (AryEventLogs)
         /// <summary>
-        /// 발생 코드와 해제 코드를 한 키로 묶어, 해제가 발생이 남긴 항목을 찾게 한다.
+        /// 같은 회로의 발생과 해제를 한 키로 묶어, 해제가 발생이 남긴 항목을 찾게 한다.
         /// 예) OF 와 XF 는 "OF_" + 회로메세지, 통신이상 XR 과 통신정상 OR 은 "XR_" + 회로메세지.
         /// </summary>
         private string EventLogKey(EventLogInfo info)
         {
-            bool raise;
-            MappingStatus status;
-            string raiseCode = EventRaiseCode(info.EventType, out raise, out status);
-            if (raiseCode == null) raiseCode = info.EventType;
+            string family = EventFamily(info.EventType);
+            if (family == null) family = info.EventType;
 
-            return string.Format("{0}_{1}", raiseCode, info.DeviceMessage);
+            return string.Format("{0}_{1}", family, info.DeviceMessage);
         }
 
         public void EventLogAdd(EventLogInfo info)
@@ -338,61 +335,32 @@ namespace VELNEREX
         }
 
         /// <summary>
-        /// 이벤트 코드가 발생인지 해제인지, 팝업에 보일 상태, 짝이 되는 발생 코드를 돌려준다.
-        /// 발생/해제 짝이 없는 코드(버튼, 명령)는 null.
+        /// 발생/해제 짝의 이름 (발생 코드). 짝이 없는 코드(버튼, 명령, 정보)는 null.
+        /// 모듈/중계기/IO/키패드/비상방송 통신은 X 가 이상, 데몬/DB 연결은 O 가 이상이다.
         /// </summary>
-        private string EventRaiseCode(string eventType, out bool raise, out MappingStatus status)
+        private string EventFamily(string eventType)
         {
-            raise = false;
-            status = MappingStatus.Normal;
-
             switch (eventType)
             {
-                case "OF": raise = true; status = MappingStatus.FireOn; return "OF";
-                case "XF": status = MappingStatus.FireOff; return "OF";
-                case "OA": raise = true; status = MappingStatus.AccumulateOn; return "OA";
-                case "XA": status = MappingStatus.AccumulateOff; return "OA";
-                case "OE": raise = true; status = MappingStatus.WriteOn; return "OE";
-                case "XE": status = MappingStatus.WriteOff; return "OE";
-                case "OP": raise = true; status = MappingStatus.PhoneOn; return "OP";
-                case "XP": status = MappingStatus.PhoneOff; return "OP";
-
-                // 단선, 감지기 FAULT/경고, 중계기 전원, 전원, 통신보드 루프
-                case "OL": raise = true; status = MappingStatus.FaultOn; return "OL";
-                case "XL": status = MappingStatus.FaultOff; return "OL";
-                case "FA": raise = true; status = MappingStatus.FaultOn; return "FA";
-                case "FN": status = MappingStatus.FaultOff; return "FA";
-                case "WA": raise = true; status = MappingStatus.FaultOn; return "WA";
-                case "WN": status = MappingStatus.FaultOff; return "WA";
-                case "OX": raise = true; status = MappingStatus.FaultOn; return "OX";
-                case "XX": status = MappingStatus.FaultOff; return "OX";
-                case "AV": raise = true; status = MappingStatus.FaultOn; return "AV";
-                case "NV": status = MappingStatus.FaultOff; return "AV";
-                case "AR": raise = true; status = MappingStatus.FaultOn; return "AR";
-                case "NR": status = MappingStatus.FaultOff; return "AR";
-                case "AA": raise = true; status = MappingStatus.FaultOn; return "AA";
-                case "NA": status = MappingStatus.FaultOff; return "AA";
-                case "BA":
-                case "BR": raise = true; status = MappingStatus.FaultOn; return "BA";
-                case "BN": status = MappingStatus.FaultOff; return "BA";
-
-                // 통신: 모듈/중계기/IO/키패드/비상방송은 X 가 이상, 데몬/DB 는 O 가 이상
-                case "XM": raise = true; status = MappingStatus.CommConnectError; return "XM";
-                case "OM": status = MappingStatus.CommConnectNormal; return "XM";
-                case "XR": raise = true; status = MappingStatus.CommConnectError; return "XR";
-                case "OR": status = MappingStatus.CommConnectNormal; return "XR";
-                case "XI": raise = true; status = MappingStatus.CommConnectError; return "XI";
-                case "OI": status = MappingStatus.CommConnectNormal; return "XI";
-                case "XK": raise = true; status = MappingStatus.CommConnectError; return "XK";
-                case "OK": status = MappingStatus.CommConnectNormal; return "XK";
-                case "XC": raise = true; status = MappingStatus.CommConnectError; return "XC";
-                case "OC": status = MappingStatus.CommConnectNormal; return "XC";
-                case "OD": raise = true; status = MappingStatus.CommConnectError; return "OD";
-                case "XD": status = MappingStatus.CommConnectNormal; return "OD";
-                case "OB": raise = true; status = MappingStatus.CommConnectError; return "OB";
-                case "XB": status = MappingStatus.CommConnectNormal; return "OB";
-
-                case "FR": status = MappingStatus.FireRecovery; return null;
+                case "OF": case "XF": return "OF";
+                case "OA": case "XA": return "OA";
+                case "OE": case "XE": case "EW": case "EF": return "OE";
+                case "OP": case "XP": return "OP";
+                case "OL": case "XL": return "OL";
+                case "FA": case "FN": return "FA";
+                case "WA": case "WN": return "WA";
+                case "OX": case "XX": return "OX";
+                case "AV": case "NV": return "AV";
+                case "AR": case "NR": return "AR";
+                case "AA": case "NA": return "AA";
+                case "BA": case "BR": case "BN": return "BA";
+                case "XM": case "OM": return "XM";
+                case "XR": case "OR": return "XR";
+                case "XI": case "OI": return "XI";
+                case "XK": case "OK": return "XK";
+                case "XC": case "OC": return "XC";
+                case "OD": case "XD": return "OD";
+                case "OB": case "XB": return "OB";
             }
             return null;
         }
@@ -431,14 +399,6 @@ namespace VELNEREX
                     return;
                 }
 
-                bool raise;
-                MappingStatus status;
-                string raiseCode = EventRaiseCode(info.EventType, out raise, out status);
-                if (raiseCode != null || info.EventType == "FR")
-                {
-                    info.EventStatus = status;
-                    info.LiveMsgFlag = raise;
-                }
                 if (string.IsNullOrEmpty(info.EventTypeName) && info.EventType != null)
                 {
                     info.EventTypeName = string.Format("{0}", EventTypeName.Hash_EventType[info.EventType]);
@@ -475,17 +435,17 @@ namespace VELNEREX
                     return;
                 }
 
-                if (raiseCode != null)
+                if (EventFamily(info.EventType) != null)
                 {
-                    if (raise) EventLogAdd(info);
+                    if (info.LiveMsgFlag) EventLogAdd(info);
                     else EventLogDel(info);
                 }
 
-                // 펌프 스위치 (IO 보드 COMM 3, 회로 9~16 입력, PUMP1~8 스위치 수동 이벤트)
+                // 펌프 스위치: IO 보드(COMM 3) 회로 9~16 입력이 켜지면 자동, 꺼지면 자동 아님,
+                // PUMP1~8 스위치 수동 이벤트(PA~PD, SA~SD)는 수동
                 if (info.CommId == 3 && info.DeviceId >= 9 && info.DeviceId <= 16 && (info.EventType == "OE" || info.EventType == "XE"))
                 {
                     SetPumpStatus(info.DeviceId - 8, info.EventType == "OE" ? 1 : 0);
-                    return;
                 }
                 int pumpNo = Array.IndexOf(new string[] { "PA", "PB", "PC", "PD", "SA", "SB", "SC", "SD" }, info.EventType) + 1;
                 if (pumpNo > 0)
@@ -520,9 +480,11 @@ namespace VELNEREX
                         PreFireEventProcess();
                         break;
                     case "OE":
+                    case "EW":
                         if (!EquipList.Contains(listText)) EquipList.Add(listText);
                         break;
                     case "XE":
+                    case "EF":
                         EquipList.Remove(listText);
                         break;
                     case "OC":
@@ -541,7 +503,7 @@ namespace VELNEREX
                     Display_FireCnt(FireList.Count);
                     FireEventProcess();
                 }
-                if (info.EventType == "OE" || info.EventType == "XE")
+                if (EventFamily(info.EventType) == "OE")
                 {
                     Display_WriteCnt(EquipList.Count);
                     EquipEventProcess();

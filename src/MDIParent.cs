@@ -1012,7 +1012,7 @@ namespace VELNEREX
                 {
                     LFC.Log("타입: 수신기 조작 로그, 메세지: 시스템정보-중계반 상태보기 메뉴 클릭");
 
-                    Form sf = this.ShowChildForm(new frmBoardGroup());
+                    Form sf = this.ShowChildForm(new frmBoardGroup_BigReceiver());
                 }
             }
             catch (System.Exception ex)

@@ -729,14 +729,11 @@ namespace VELNEREX
                 }
                 foreach (DataRow dr in live)
                 {
-                    string family;
-                    bool on;
-                    MappingStatus status;
-                    EventMapping(Convert.ToString(dr["EVENT_TYPE"]).Trim(), out family, out on, out status);
-                    if (family == "F") cnt_DeviceFire++;
-                    else if (family == "E") cnt_DeviceWrite++;
-                    else if (family == "R" || family == "M" || family == "I" || family == "K" || family == "C") cnt_ConnetError++;
-                    else if (family == "L") cnt_RepeaterBlocking++;
+                    string type = Convert.ToString(dr["EVENT_TYPE"]).Trim();
+                    if (type == "OF") cnt_DeviceFire++;
+                    else if (type == "OE" || type == "EW") cnt_DeviceWrite++;
+                    else if (mdi.EventTypeName.EventType_Division(type) == "통신") cnt_ConnetError++;
+                    else if (mdi.EventTypeName.EventType_Division(type) == "단선") cnt_RepeaterBlocking++;
                 }
 
                 int cnt_ReceiverCut = 0;
@@ -946,8 +943,8 @@ namespace VELNEREX
                 case "XL": family = "L"; on = false; status = MappingStatus.FaultOff; break;
                 case "FA": family = "FA"; on = true; status = MappingStatus.FaultOn; break;
                 case "FN": family = "FA"; on = false; status = MappingStatus.FaultOff; break;
-                case "WA": family = "W"; on = true; status = MappingStatus.FaultOn; break;
-                case "WN": family = "W"; on = false; status = MappingStatus.FaultOff; break;
+                case "WA": family = "W"; on = true; status = MappingStatus.Normal; break;
+                case "WN": family = "W"; on = false; status = MappingStatus.Normal; break;
                 case "XR": family = "R"; on = true; status = MappingStatus.FaultOn; break;
                 case "OR": family = "R"; on = false; status = MappingStatus.FaultOff; break;
                 case "XM": family = "M"; on = true; status = MappingStatus.FaultOn; break;
@@ -971,6 +968,8 @@ namespace VELNEREX
                 case "BN": family = "B"; on = false; status = MappingStatus.FaultOff; break;
                 case "OD": family = "D"; on = true; status = MappingStatus.CommConnectError; break;
                 case "XD": family = "D"; on = false; status = MappingStatus.CommConnectNormal; break;
+                case "OB": family = "DB"; on = true; status = MappingStatus.FaultOn; break;
+                case "XB": family = "DB"; on = false; status = MappingStatus.FaultOff; break;
                 case "FR": status = MappingStatus.FireRecovery; return false;
                 case "DB": status = MappingStatus.DemonInit; return false;
                 default: return false;

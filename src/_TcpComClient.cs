@@ -53,7 +53,8 @@ namespace VELNEREX
             }
             catch (Exception ex)
             {
-                Util.UErrorMessage(ex, 0, 0);
+                // 감시데몬이 없으면 늘 일어나는 일이라 로그만 남긴다
+                Util.LogWrite(string.Format("감시데몬 접속 실패 {0}:{1} {2}", ip, port, ex.Message));
                 Close();
                 return false;
             }
@@ -94,7 +95,7 @@ namespace VELNEREX
             }
             catch (Exception ex)
             {
-                Util.UErrorMessage(ex, 0, 0);
+                Util.LogWrite(string.Format("감시데몬 전송 실패 {0}:{1} {2}", ip, port, ex.Message));
                 Close();
                 Inform(false);
             }

@@ -390,7 +390,14 @@ namespace VELNEREX
                 systemtime.wHour = (ushort)num;
                 systemtime.wMinute = (ushort)dateTime.Minute;
                 systemtime.wSecond = (ushort)dateTime.Second;
-                frmModeConfig.SetSystemTime(ref systemtime);
+                try
+                {
+                    frmModeConfig.SetSystemTime(ref systemtime);
+                }
+                catch (TypeLoadException)
+                {
+                    // kernel32 은 Windows 에만 있다 (DllNotFound/EntryPointNotFound): PC 시계는 그대로 두고 시각동기는 보낸다.
+                }
                 this.mdi.Event.TimeSync_Setup_SendMessage_Write(dateTime2.ToString("yyyy-MM-dd HH:mm:ss"));
                 this.label_Inform.Visible = true;
             }

@@ -657,6 +657,8 @@ namespace VELNEREX
                 if (cboBoardList.SelectedItem == null || cboLoopList.SelectedItem == null)
                 {
                     Repeater_init();
+                    savBoardID = -1;
+                    savLoop = -1;
                     return;
                 }
 

@@ -2,15 +2,17 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using Microsoft.Win32;
 
 namespace VELNEREX.Stubs.Daemon
 {
     /// <summary>
-    /// Settings, first found wins:
+    /// Settings, first found wins, read as Program.Main reads them:
     ///   --db ip:path  --user U  --password P  --monitor-port N  [--monitor-ip IP]  [--config Config.ini]
-    ///   the first [RECEIVERn] with USE=1 of Config.ini (DATABASE_NAME=ip:path), as FireDesk reads it;
-    ///   user and password from ISC_USER / ISC_PASSWORD (Firebird's own variables).
-    /// The connection string is built as Util.ConnectionStr builds it (Charset UTF8).
+    ///   the values DATABASE_NAME (ip:path), DB_USER, DB_PASSWORD, MAIN_MONITOR_SERVER_IP of the registry key
+    ///   HKLM\SOFTWARE\I_VELNEREX_COMM_DAEMON, else of Config.ini [PROGRAM];
+    ///   with no DATABASE_NAME there, the first [RECEIVERn] with USE=1 of Config.ini, as FireDesk reads it.
+    /// The connection string is built as Util.GetConnectionStr builds it (Charset UTF8).
     /// </summary>
     class DaemonSettings
     {
@@ -49,29 +51,47 @@ namespace VELNEREX.Stubs.Daemon
                 }
             }
 
-            if (database == "" && File.Exists(config))
+            Dictionary<string, Dictionary<string, string>> ini = File.Exists(config)
+                ? ReadIni(config) : new Dictionary<string, Dictionary<string, string>>();
+            RegistryKey key = null;
+            try
             {
-                Dictionary<string, Dictionary<string, string>> ini = ReadIni(config);
-                for (int n = 1; n <= 32 && database == ""; n++)
-                {
-                    Dictionary<string, string> section;
-                    if (ini.TryGetValue("RECEIVER" + n, out section) && Value(section, "USE") == "1")
-                        database = Value(section, "DATABASE_NAME");
-                }
+                key = Registry.LocalMachine.OpenSubKey("SOFTWARE\\I_VELNEREX_COMM_DAEMON", false);
+            }
+            catch (Exception)
+            {
             }
 
-            if (s.User == "") s.User = Environment.GetEnvironmentVariable("ISC_USER") ?? "";
-            if (s.Password == "") s.Password = Environment.GetEnvironmentVariable("ISC_PASSWORD") ?? "";
+            if (database == "") database = Setting(key, ini, "DATABASE_NAME");
+            if (s.User == "") s.User = Setting(key, ini, "DB_USER");
+            if (s.Password == "") s.Password = Setting(key, ini, "DB_PASSWORD");
+            if (s.MonitorIp == "") s.MonitorIp = Setting(key, ini, "MAIN_MONITOR_SERVER_IP");
+
+            for (int n = 1; n <= 16 && database == ""; n++)
+            {
+                Dictionary<string, string> section;
+                if (ini.TryGetValue("RECEIVER" + n, out section) && Value(section, "USE") == "1")
+                    database = Value(section, "DATABASE_NAME");
+            }
 
             int colon = database.IndexOf(':');
             if (colon <= 0)
             {
-                Console.WriteLine("no database: give --db ip:path or a Config.ini with [RECEIVERn] USE=1 DATABASE_NAME=ip:path");
+                Console.WriteLine("no database: give --db ip:path, or DATABASE_NAME=ip:path in the registry key or Config.ini [PROGRAM] or [RECEIVERn]");
                 return null;
             }
             s.DatabaseIp = database.Substring(0, colon);
             s.DatabasePath = database.Substring(colon + 1);
             return s;
+        }
+
+        /// <summary>The registry value, else Config.ini [PROGRAM]; "" when neither has it.</summary>
+        static string Setting(RegistryKey key, Dictionary<string, Dictionary<string, string>> ini, string name)
+        {
+            object value = key != null ? key.GetValue(name) : null;
+            if (value != null) return value.ToString();
+            Dictionary<string, string> section;
+            return ini.TryGetValue("PROGRAM", out section) ? Value(section, name) : "";
         }
 
         static string Value(Dictionary<string, string> section, string key)
