@@ -4,7 +4,7 @@ namespace VELNEREX
 {
     #region ReadCommandStatus(0xF6 명령 처리결과 응답)
     /// <summary>
-    /// [7..70] 64 ASCII 바이트: 통신보드 1..64 연결상태 'N' 정상, 'F' 이상, 'X' 미사용; 길이 71.
+    /// [7..70] 64 ASCII 바이트: 통신보드 1..64 연결상태 'N' 미사용, 'F' 정상, 'X' 이상 (frmBoardGroup_BigReceiver 가 읽는 대로); 길이 71.
     /// </summary>
     public class RCVData_ReadCommandStatus
     {

@@ -731,16 +731,25 @@ namespace VELNEREX
             }
         }
 
+        // Two open boxes would take the focus from each other without end (Mono overflows its stack).
+        private static bool reselecting = false;
+
         private void frmWarningBox_LostFocus(object sender, EventArgs e)
         {
+            if (reselecting) return;
             try
             {
                 // Selects the form again each time it loses focus.
+                reselecting = true;
                 this.Select();
             }
             catch (System.Exception err)
             {
                 Util.UErrorMessage(err);
+            }
+            finally
+            {
+                reselecting = false;
             }
         }
 

@@ -678,8 +678,8 @@ namespace VELNEREX.Stubs.Daemon
             for (int i = 0; i < 64; i++)
             {
                 DaemonBoard b;
-                char c = 'X';
-                if (boards.TryGetValue(i + 1, out b) && b.Use) c = b.Fault ? 'F' : 'N';
+                char c = 'N';
+                if (boards.TryGetValue(i + 1, out b) && b.Use) c = b.Fault ? 'X' : 'F';
                 p[i] = (byte)c;
             }
             return p;

@@ -65,6 +65,9 @@ namespace VELNEREX.Stubs.Daemon
             if (database == "") database = Setting(key, ini, "DATABASE_NAME");
             if (s.User == "") s.User = Setting(key, ini, "DB_USER");
             if (s.Password == "") s.Password = Setting(key, ini, "DB_PASSWORD");
+            // as Program.Main: the account not in the settings comes from Firebird's ISC_USER / ISC_PASSWORD
+            if (s.User == "") s.User = Environment.GetEnvironmentVariable("ISC_USER") ?? "";
+            if (s.Password == "") s.Password = Environment.GetEnvironmentVariable("ISC_PASSWORD") ?? "";
             if (s.MonitorIp == "") s.MonitorIp = Setting(key, ini, "MAIN_MONITOR_SERVER_IP");
 
             for (int n = 1; n <= 16 && database == ""; n++)
