@@ -166,6 +166,8 @@ namespace VELNEREX
                     foreach (string keyItem in _Data.Hash_Receiver_keys)
                     {
                         _FireDesk_Receiver receiver = (_FireDesk_Receiver)_Data.Hash_Receiver[keyItem];
+                        // A receiver that did not answer the ping at load has no window (mdi is null).
+                        if (receiver.mdi == null) continue;
 
                         foreach (string irItem in receiver.mdi.FireList)
                         {
@@ -186,6 +188,7 @@ namespace VELNEREX
                     foreach (string keyItem in _Data.Hash_Receiver_keys)
                     {
                         _FireDesk_Receiver receiver = (_FireDesk_Receiver)_Data.Hash_Receiver[keyItem];
+                        if (receiver.mdi == null) continue;
                         foreach (string irItem in receiver.mdi.PreFireList)
                         {
                             PreFireList.Add(irItem);
@@ -201,6 +204,7 @@ namespace VELNEREX
                     foreach (string keyItem in _Data.Hash_Receiver_keys)
                     {
                         _FireDesk_Receiver receiver = (_FireDesk_Receiver)_Data.Hash_Receiver[keyItem];
+                        if (receiver.mdi == null) continue;
                         foreach (string irItem in receiver.mdi.EquipList)
                         {
                             EquipList.Add(irItem);
@@ -226,6 +230,7 @@ namespace VELNEREX
                         if (id.ToString() != keyItem)
                         {
                             _FireDesk_Receiver receiver = (_FireDesk_Receiver)_Data.Hash_Receiver[keyItem];
+                            if (receiver.mdi == null) continue;
                             foreach (string irItem in receiver.mdi.FireList)
                             {
                                 FireList.Add(irItem);
@@ -288,6 +293,10 @@ namespace VELNEREX
                 foreach (string keyItem in _Data.Hash_Receiver_keys)
                 {
                     _FireDesk_Receiver receiver = (_FireDesk_Receiver)_Data.Hash_Receiver[keyItem];
+                    if (receiver.mdi == null) continue;
+                    // As for 복구, the window is shown first: Mono loads an MDI child (here the
+                    // 설비연동 form that sends the stop from its Load) only once its parent is visible.
+                    receiver.mdi.Visible = true;
                     receiver.mdi.ShowControlWrite(true, 0);
                 }
             }

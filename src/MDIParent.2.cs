@@ -1119,6 +1119,7 @@ namespace VELNEREX
                         CommandTypeName = "데몬연결정상";
                         EventLogInfo DaemonEnd = CreateCommandMessage(Command_type, myReceiverID, 1, 0, 0, 0, 0, "A", false, EventStatus, message);
                         EventLogDel(DaemonEnd);
+                        MessageProcess(DaemonEnd);
                         break;
 
                     case MappingStatus.FaultOn:

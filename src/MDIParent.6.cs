@@ -512,6 +512,9 @@ namespace VELNEREX
                 Display_BlockingCnt(LiveEventCount("단선"));
                 CheckBtn_Current_Status = LiveEventCount("점검") > 0;
 
+                // 화재이면 현장도면으로 이동 (경고 팝업이 도면 위에 오도록 먼저)
+                if (info.EventType == "OF") FireDetect(info);
+
                 // 경고 팝업: 화재/축적/설비/전화는 경보창, 고장과 통신이상은 고장창(MCC 는 MCC 창).
                 // 해제는 열려 있는 창만 새로 그린다.
                 switch (info.EventStatus)
@@ -542,9 +545,6 @@ namespace VELNEREX
                         }
                         break;
                 }
-
-                // 화재이면 현장도면으로 이동
-                if (info.EventType == "OF") FireDetect(info);
 
                 Event.FormLogView_Update_SendMessage_Write();
             }

@@ -662,6 +662,9 @@ namespace VELNEREX
                 // The finally block always runs, so the window, the screen size and the load
                 // message are set up even after a failed load.
                 if (!_Data.FireDeskMode) this.Show();
+                // Hide() during the Show() that runs Load does not hold, so in FireDesk mode the
+                // window is hidden once that Show() has finished.
+                else this.BeginInvoke(new MethodInvoker(this.Hide));
 
                 if (waittingForm != null) waittingForm.Close();
 

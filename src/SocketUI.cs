@@ -221,6 +221,7 @@ namespace VELNEREX
                     else
                     {
                         mdi.CommandLog(MappingStatus.CommConnectError, string.Format("통신데몬 연결 이상"));
+                        mdi.Event.SocketBufferError_Inform_Write(string.Format("통신데몬 연결 이상"));
                     }
                 }
             }

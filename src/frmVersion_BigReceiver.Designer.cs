@@ -282,6 +282,7 @@ namespace VELNEREX
             this.panel1.PerformLayout();
             this.groupBox1.ResumeLayout(false);
             this.groupBox2.ResumeLayout(false);
+            this.groupBox2.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvBoard)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -170,6 +170,7 @@ namespace VELNEREX.Stubs.Daemon
                 try
                 {
                     if (c.Client.RemoteEndPoint == null) continue;
+                    if (((IPEndPoint)c.Client.LocalEndPoint).Port != r.EventPort) continue;
                     NetworkStream s = c.GetStream();
                     s.Write(frame, 0, frame.Length);
                     s.Flush();
