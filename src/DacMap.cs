@@ -45,12 +45,14 @@ namespace VELNEREX
             DataTable dt = null;
             try
             {
-                // Both arguments are ignored, so this overload always returns every group.
-                // Group_Update calls it for its existence check, so that check sees the whole
-                // table rather than the one GROUP_ID.
-                string sql = "SELECT * FROM TB_GROUP ";
+                // Each argument filters when given; null or "" takes every group. Group_Update
+                // calls it with the one GROUP_ID for its existence check.
+                string sql = "SELECT * FROM TB_GROUP WHERE 1 = 1";
+                if (!string.IsNullOrEmpty(GROUP_ID)) sql += " AND GROUP_ID = @GROUP_ID";
+                if (!string.IsNullOrEmpty(GROUP_TYPE)) sql += " AND GROUP_TYPE = @GROUP_TYPE";
                 sql += " ORDER BY GROUP_ID";
-                DataSet ds = Select(sql);
+                DataSet ds = Select(sql, new FirebirdSql.Data.FirebirdClient.FbParameter("@GROUP_ID", GROUP_ID),
+                                         new FirebirdSql.Data.FirebirdClient.FbParameter("@GROUP_TYPE", GROUP_TYPE));
                 dt = ds.Tables[0];
             }
             catch (Exception exc)
@@ -93,9 +95,8 @@ namespace VELNEREX
         {
             try
             {
-                // The row count from this lookup decides insert against update or delete. Because
-                // the lookup ignores GROUP_ID, any existing group makes an insert throw, and an
-                // empty table makes update and delete throw.
+                // The row count from this lookup of the one GROUP_ID decides insert against update
+                // or delete.
                 DataTable dt = Group_Select(GROUP_ID, "");
                 if (cmd == QUERYMode.insert)
                 {

@@ -68,7 +68,7 @@ namespace VELNEREX.Tests
             process = Process.Start(psi);
             process.OutputDataReceived += (s, e) => log.Add(e.Data);
             process.BeginOutputReadLine();
-            if (!WaitFor("ready.", 20000)) throw new Exception("the daemon stand-in did not start:\n" + log);
+            if (!WaitFor("ready.", 20000)) { Dispose(); throw new Exception("the daemon stand-in did not start:\n" + log); }
         }
 
         public void Type(string line) { process.StandardInput.WriteLine(line); process.StandardInput.Flush(); }
@@ -145,6 +145,8 @@ namespace VELNEREX.Tests
             t.IsBackground = true;
             t.Start();
             ready.WaitOne(20000);
+            // Mono raises Load before the handle knows its thread: until then Invoke runs the code on the caller's thread
+            WaitUntil(() => host.InvokeRequired, 5000);
         }
     }
 }
