@@ -380,7 +380,7 @@ namespace VELNEREX.Tests
                 return ((_FireDesk_Receiver)_Data.Hash_Receiver[id.ToString()]).mdi;
             }
 
-            /// <summary>Stops the desk's timers and disposes the receivers' windows without their FormClosing (which ends the process when standalone).</summary>
+            /// <summary>Stops the desk's timers (its FormClosing deletes none) and disposes the desk and the receivers' windows, the latter without their FormClosing (which ends the process when standalone).</summary>
             public void Dispose()
             {
                 Ui.Run(() =>
@@ -397,7 +397,7 @@ namespace VELNEREX.Tests
                         m.FormClosing -= (FormClosingEventHandler)Delegate.CreateDelegate(typeof(FormClosingEventHandler), m, closing);
                         m.Dispose();
                     }
-                    Form.Close();
+                    Form.Dispose();
                 });
                 Restore();
             }
