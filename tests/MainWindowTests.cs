@@ -625,6 +625,7 @@ namespace VELNEREX.Tests
                 m.FormClosing -= (FormClosingEventHandler)Delegate.CreateDelegate(typeof(FormClosingEventHandler), m, closing);
                 m.Dispose();
             });
+            _Data.Registry_Project_Directory = "";
         }
 
         /// <summary>Clicks 운전설정 of the system menu; its login is modal, so the click is posted and the dialog awaited.</summary>

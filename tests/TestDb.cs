@@ -146,7 +146,7 @@ namespace VELNEREX.Tests
             t.Start();
             ready.WaitOne(20000);
             // Mono raises Load before the handle knows its thread: until then Invoke runs the code on the caller's thread
-            WaitUntil(() => host.InvokeRequired, 5000);
+            WaitUntil(() => host != null && host.InvokeRequired, 20000);
         }
     }
 }
