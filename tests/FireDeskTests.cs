@@ -23,7 +23,8 @@ namespace VELNEREX.Tests
         /// <summary>The test database's server.</summary>
         private const string Local = "127.0.0.1";
 
-        /// <summary>A DATABASE_NAME address that no ping answers.</summary>
+        /// <summary>A DATABASE_NAME address that no ping answers: the system refuses to send to the broadcast
+        /// address (no SO_BROADCAST), so the ping fails at once and nothing leaves the machine.</summary>
         private const string Unreachable = "255.255.255.255";
 
         #region jobs
