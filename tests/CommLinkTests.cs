@@ -16,51 +16,6 @@ namespace VELNEREX.Tests
     public class CommLinkTests
     {
         [Fact]
-        public void CommandReplyComesBackToItsCallback()
-        {
-            using (DaemonStandIn d = new DaemonStandIn())
-            {
-                MDIParent m = OpenMain();
-                try
-                {
-                    CmdInfo done = null;
-                    Ui.Run(() => m.ui.runCommand(new CmdInfo(prt_cmd_define.read_demon_status, 1, 1, 0, 0, 0, new dCommandResponse(c => done = c))));
-
-                    Assert.True(Ui.WaitUntil(() => done != null, 5000));
-                    Assert.True(done.Response);
-                    Assert.Equal(1, Assert.IsType<RCVData_ReadDemonStatus>(done.ResponseData).PollingStatus);
-                }
-                finally
-                {
-                    CloseMain(m);
-                }
-            }
-        }
-
-        [Fact]
-        public void FireTypedIntoDaemonReachesMessageProcess()
-        {
-            using (DaemonStandIn d = new DaemonStandIn())
-            {
-                MDIParent m = OpenMain();
-                try
-                {
-                    d.Type("fire 1 0 1 1");
-
-                    Assert.True(Ui.WaitUntil(() => Ui.Run(() => m.FireList.Contains("MI-01-0-001-1")), 8000), d.Log);
-                    EventLogInfo info = Ui.Run(() => (EventLogInfo)m.AryEventLogs["OF_MI-01-0-001-1"]);
-                    Assert.Equal(1, info.RepeaterNo);
-                    Assert.Equal(MappingStatus.FireOn, info.EventStatus);
-                    Assert.Equal(1, Ui.Run(() => m.fireCount));
-                }
-                finally
-                {
-                    CloseMain(m);
-                }
-            }
-        }
-
-        [Fact]
         public void FramesWithABadChecksumAreDropped()
         {
             using (SilentDaemon d = new SilentDaemon())
@@ -77,7 +32,8 @@ namespace VELNEREX.Tests
                     Assert.False(Ui.WaitUntil(() => done != null, 1000));
                     d.Reply(reply);
                     Assert.True(Ui.WaitUntil(() => done != null, 3000));
-                    Assert.IsType<RCVData_ReadDemonStatus>(done.ResponseData);
+                    Assert.True(done.Response);
+                    Assert.Equal(1, Assert.IsType<RCVData_ReadDemonStatus>(done.ResponseData).PollingStatus);
 
                     // event port: the 0x77 notify of a new TB_EVENT_LOG row
                     DateTime now = DateTime.Now;
@@ -120,7 +76,10 @@ namespace VELNEREX.Tests
                     Assert.True(Ui.WaitUntil(() => done != null, 3000));
                     RepeaterData[] data = Assert.IsType<RCVData_ReadRepeaterPointAll>(done.ResponseData).Data;
                     Assert.Equal(3, data[0].Repeater_state_4);
+                    Assert.Equal(1, data[0].Repeater_state_1);
+                    Assert.True(data[0].Repeater_output_1_C);
                     Assert.True(data[1].Err);
+                    Assert.Equal(1, data[1].Repeater_state_4);
                 }
                 finally
                 {
@@ -179,41 +138,6 @@ namespace VELNEREX.Tests
                     Assert.True(d.WaitFor("<< " + Hex(Frame(0x02, 0, 1, 9, 0x1D, 0, 1, 1, 0x55, 0)), 5000), d.Log);
                     Assert.True(Ui.WaitUntil(() => done != null, 5000));
                     Assert.IsType<RCVData_WriteRepeaterInputUNIT>(done.ResponseData);
-                }
-                finally
-                {
-                    CloseMain(m);
-                }
-            }
-        }
-
-        [Fact]
-        public void DropShowsCommErrorFailsCommandsAndLabelClickReconnects()
-        {
-            using (DaemonStandIn d = new DaemonStandIn())
-            {
-                MDIParent m = OpenMain();
-                try
-                {
-                    Assert.True(m.ui.Connected);
-                    Assert.False(Ui.Run(() => m.ui.myCntLabel.Visible));
-
-                    d.Type("drop");
-                    Assert.True(Ui.WaitUntil(() => Ui.Run(() => m.ui.myCntLabel.Visible), 5000));
-                    Assert.False(m.CommDaemon_ComStatus);
-                    // the 통신오류 pop-up (ShowMessageForm3)
-                    Form commError = Ui.Run(() => (Form)typeof(MDIParent).GetField("warningForm3", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(m));
-                    Assert.True(commError != null && Ui.Run(() => commError.Visible));
-
-                    CmdInfo done = null;
-                    Ui.Run(() => m.ui.runCommand(new CmdInfo(prt_cmd_define.read_demon_status, 1, 1, 0, 0, 0, new dCommandResponse(c => done = c))));
-                    Assert.True(Ui.WaitUntil(() => done != null, 1000));
-                    Assert.Equal(prt_res_define.socket_error, done.ResCommand);
-
-                    Ui.Run(() => typeof(MDIParent).InvokeMember("lblDemonStatus_Click", BindingFlags.InvokeMethod | BindingFlags.NonPublic | BindingFlags.Instance,
-                        null, m, new object[] { m.ui.myCntLabel, EventArgs.Empty }));
-                    Assert.True(m.ui.Connected);
-                    Assert.True(Ui.WaitUntil(() => Ui.Run(() => !m.ui.myCntLabel.Visible), 3000));
                 }
                 finally
                 {

@@ -163,7 +163,12 @@ namespace VELNEREX.Tests
                 MDIParent m = FormDriver.OpenMain(true);
                 try
                 {
+                    // menu 1 lists every output type of TB_DEVICE_TYPE
                     frmControlWrite f = OpenLinkage(m);
+                    int types = new DacDeviceConfig(1).Device_type_Select("O", null).Select("SEQ_NO <> 0").Length;
+                    Assert.True(types > 0);
+                    Assert.Equal(types, Ui.Run(() => FormDriver.Get<ICollection>(f, "LDeviceTypeConfig").Count));
+
                     foreach (string expected in new[] { "N", "Y" })
                     {
                         Ui.Run(() => FormDriver.Invoke(f, "DoChangeDeviceLinkage2", Panel(f, "OC"),
@@ -200,33 +205,6 @@ namespace VELNEREX.Tests
                         Assert.True(Ui.WaitUntil(() => Ui.Run(() => !f.ProcessEnableStatus &&
                             FormDriver.Get<IList>(f, "LDeviceTypePanel").Cast<Panel>().All(p => p.Controls[1].Text == step[2])), 5000));
                     }
-                    Ui.Run(() => f.Close());
-                }
-                finally
-                {
-                    FormDriver.CloseMain(m);
-                    TestDb.Exec("UPDATE TB_DEVICE_TYPE SET USE_FLAG = 'Y' WHERE SYMBOL_TYPE = 'O'");
-                }
-            }
-        }
-
-        [Fact]
-        public void MainBellStopFromTheDeskTurnsTheMainBellLinkageOff()
-        {
-            using (DaemonStandIn d = new DaemonStandIn())
-            {
-                MDIParent m = FormDriver.OpenMain(true);
-                try
-                {
-                    // FireDesk's main bell stop opens the linkage screen this way
-                    frmControlWrite f = Ui.Run(() =>
-                    {
-                        m.ShowControlWrite(true, 0);
-                        return m.MdiChildren.OfType<frmControlWrite>().Single();
-                    });
-                    Assert.True(Ui.WaitUntil(() => UseFlags()["OA"] == "N", 5000), d.Log);
-                    Assert.True(Ui.WaitUntil(() => Ui.Run(() => Panel(f, "OA").Controls[1].Text == "정    지"), 5000));
-                    Assert.Equal("Y", UseFlags()["OB"]);
                     Ui.Run(() => f.Close());
                 }
                 finally
@@ -339,14 +317,14 @@ namespace VELNEREX.Tests
         }
 
         /// <summary>The panel of one output type (DEVICE_TYPE) on the linkage screen.</summary>
-        private static Panel Panel(frmControlWrite f, string deviceType)
+        internal static Panel Panel(frmControlWrite f, string deviceType)
         {
             return FormDriver.Get<IList>(f, "LDeviceTypePanel").Cast<Panel>()
                 .Single(p => (string)p.Tag.GetType().GetField("deviceType").GetValue(p.Tag) == deviceType);
         }
 
         /// <summary>TB_DEVICE_TYPE.USE_FLAG of every output type.</summary>
-        private static System.Collections.Generic.Dictionary<string, string> UseFlags()
+        internal static System.Collections.Generic.Dictionary<string, string> UseFlags()
         {
             return new DacUIProcess(1).Select("SELECT DEVICE_TYPE, USE_FLAG FROM TB_DEVICE_TYPE WHERE SYMBOL_TYPE = 'O'").Tables[0].Rows.Cast<DataRow>()
                 .ToDictionary(r => r[0].ToString().Trim(), r => r[1].ToString().Trim());

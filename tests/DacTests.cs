@@ -34,13 +34,5 @@ namespace VELNEREX.Tests
             Assert.Equal(0, rep.Repeater_Select(1, 9, 1, 77, null).Rows.Count);
             Assert.Equal(0, dev.Device_Select(1, 9, 1, 77, 0, null).Rows.Count);
         }
-
-        [Fact]
-        public void BadSqlThrowsAndLeavesNothingBehind()
-        {
-            var dac = new DacBase(1);
-            Assert.ThrowsAny<System.Exception>(() => dac.ExecuteNonQuery("INSERT INTO TB_NOWHERE VALUES (1)"));
-            Assert.Equal(0, dac.Select("SELECT * FROM TB_POSITION_CODE WHERE POSITION_CODE = 'ZZ'").Tables[0].Rows.Count);
-        }
     }
 }

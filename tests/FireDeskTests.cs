@@ -131,7 +131,12 @@ namespace VELNEREX.Tests
                     Post(desk.Form, () => Get<Button>(desk.Form, "button_MainSoundStop").PerformClick());
                     AnswerYes();
                     Assert.True(d.WaitFor("command DC range A sub A status 0", 5000), d.Log);
-                    Assert.True(Ui.Run(() => m.MdiChildren.OfType<frmControlWrite>().Any()));
+
+                    // the linkage screen it opens turns the main bell (OA) off, in TB_DEVICE_TYPE and on its panel, and only that
+                    frmControlWrite f = Ui.Run(() => m.MdiChildren.OfType<frmControlWrite>().Single());
+                    Assert.True(Ui.WaitUntil(() => ControlFormsTests.UseFlags()["OA"] == "N", 5000), d.Log);
+                    Assert.True(Ui.WaitUntil(() => Ui.Run(() => ControlFormsTests.Panel(f, "OA").Controls[1].Text == "정    지"), 5000));
+                    Assert.Equal("Y", ControlFormsTests.UseFlags()["OB"]);
                 }
             }
             finally { TestDb.Exec("UPDATE TB_DEVICE_TYPE SET USE_FLAG = 'Y' WHERE DEVICE_TYPE = @p0", "OA"); }

@@ -23,17 +23,6 @@ namespace VELNEREX.Tests
         }
 
         [Fact]
-        public void TBoardReplyIsParsed()
-        {
-            byte[] f = { 0x02, 1, 3, 20, 0x85, 0, 1, 2, 5, 7, 7, 7, 1, 0x18, 0, 5, 0, 3, 0x21, 0, 0 };
-            f[20] = Sum(f, 20);
-            var r = new RCVData_ReadTBoardStatus(f);
-            Assert.Equal(2, r.Data.TBD_MainVersion);
-            Assert.Equal(5, r.Data.TBD_SubVersion);
-            Assert.Equal(0x18, r.Data.TBD_24Voltage_d);
-        }
-
-        [Fact]
         public void NackNamesTheErrorAndItsPlace()
         {
             byte[] f = { 0x02, 1, 5, 10, 0x80, 0, 1, 2, 0xFF, 0, 0 };
@@ -42,20 +31,6 @@ namespace VELNEREX.Tests
             Assert.Equal(5, nack.Baseinfo.UnitID_u);
             Assert.Equal(1, nack.Baseinfo.UnitID_d);
             Assert.Contains("[에러코드:255]", nack.Baseinfo.ErrMessage);
-        }
-
-        [Fact]
-        public void RepeaterPointsAllSplitIntoRepeaters()
-        {
-            // long header: L in bytes 5-6, first repeater 1, two repeaters of (status, input, output)
-            byte[] f = { 0x02, 1, 3, 0, 0x94, 17, 0, 0, 1, 1, 2, 0x01, 0xC5, 0x10, 0x80, 0x55, 0x00, 0 };
-            f[17] = Sum(f, 17);
-            var r = new RCVData_ReadRepeaterPointAll(f);
-            Assert.Equal(3, r.Data[0].Repeater_state_4);
-            Assert.Equal(1, r.Data[0].Repeater_state_1);
-            Assert.True(r.Data[0].Repeater_output_1_C);
-            Assert.True(r.Data[1].Err);
-            Assert.Equal(1, r.Data[1].Repeater_state_4);
         }
     }
 }

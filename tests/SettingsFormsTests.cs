@@ -36,18 +36,32 @@ namespace VELNEREX.Tests
                 Assert.Equal("아이디 또는 비밀번호가 일치하지 않습니다.", FormDriver.Answer(DialogResult.OK));
                 wrong.Wait();
                 Assert.False(Ui.Run(() => login.IsDisposed || m.MdiChildren.OfType<frmReceiverConfig>().Any()));
+                Assert.Equal("", Ui.Run(() => FormDriver.Get<TextBox>(login, "txtPassword").Text));
 
-                Ui.Run(() =>
-                {
-                    FormDriver.Get<TextBox>(login, "txtPassword").Text = "1234";
-                    FormDriver.Get<Button>(login, "btnOK").PerformClick();
-                });
+                // 취소: the login closes and nothing opens
+                Ui.Run(() => FormDriver.Get<Button>(login, "btnCancel").PerformClick());
                 menu.Wait();
+                Assert.True(Ui.Run(() => login.IsDisposed && !m.MdiChildren.OfType<frmReceiverConfig>().Any()));
+
+                // the master's password opens the form of the menu item: 수신기설정 and 운전설정
+                foreach (string item in new[] { "toolStripMenuItem1_Click", "toolStripMenuItem2_Click" })
+                {
+                    menu = FormDriver.Post(m, () => FormDriver.Invoke(m, item));
+                    login = FormDriver.WaitForm<frmLogin>();
+                    Ui.Run(() =>
+                    {
+                        FormDriver.Get<TextBox>(login, "txtUserID").Text = "admin";
+                        FormDriver.Get<TextBox>(login, "txtPassword").Text = "1234";
+                        FormDriver.Get<Button>(login, "btnOK").PerformClick();
+                    });
+                    menu.Wait();
+                }
                 Ui.Run(() =>
                 {
                     frmReceiverConfig f = m.MdiChildren.OfType<frmReceiverConfig>().Single();
                     Assert.Equal("01", FormDriver.Get<TextBox>(f, "txtThisReceiverID").Text);
                     f.Close();
+                    m.MdiChildren.OfType<frmModeConfig>().Single().Close();
                 });
             }
             finally { FormDriver.CloseMain(m); }
