@@ -1120,6 +1120,7 @@ namespace VELNEREX
                         EventLogInfo DaemonEnd = CreateCommandMessage(Command_type, myReceiverID, 1, 0, 0, 0, 0, "A", false, EventStatus, message);
                         EventLogDel(DaemonEnd);
                         MessageProcess(DaemonEnd);
+                        CloseMessageForm3();
                         break;
 
                     case MappingStatus.FaultOn:

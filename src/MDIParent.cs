@@ -340,6 +340,9 @@ namespace VELNEREX
                 this.timerDateTime_Tick(null, EventArgs.Empty);
                 this.timerDateTime.Enabled = true;
                 timerEventCheck.Enabled = true;
+                timerVoltage.Enabled = true;
+                timerCountRead.Enabled = true;
+                timerMaintance.Enabled = true;
 
                 // The receiver record is needed only in FireDesk mode, where it supplies the
                 // database address and the project directory.

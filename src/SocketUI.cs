@@ -12,7 +12,8 @@ namespace VELNEREX
     /// 수신기 한 대의 통신데몬 연결(Tprotocol)과 그 위의 UI 처리.
     /// 명령은 한 번에 하나만 데몬으로 나간다(응답이 마지막으로 보낸 명령에 붙기 때문). 나머지는 순서대로 기다린다.
     /// 응답, 시간초과(CmdInfo.TimeOut), 소켓오류는 명령의 dEvent 로 UI 쓰레드에서 한 번 전달된다.
-    /// 이벤트 포트의 0x77 통지를 받으면 TB_EVENT_LOG 의 새 이력을 읽어 MDIParent.MessageProcess 로 넘긴다.
+    /// 이벤트 포트의 0x77 통지를 받으면 TB_EVENT_LOG 의 새 이력을 읽어 MDIParent.MessageProcess 로 넘긴다
+    /// (같은 DB 를 쓰는 다른 수신기의 새 이력도).
     /// </summary>
     public class SocketUI
     {
@@ -46,6 +47,11 @@ namespace VELNEREX
         object CS_Event = new object();
         /// <summary>마지막으로 읽은 TB_EVENT_LOG.EVENT_ID. null 이면 아직 한 번도 읽지 않음</summary>
         string lastEventID = null;
+        /// <summary>
+        /// 같은 DB 의 다른 수신기 이력 중 마지막으로 읽은 EVENT_ID. 처음 연결될 때 그때의 마지막 것으로 정한다
+        /// (그 전의 이력은 넘기지 않는다). null 이면 아직 정하지 않음
+        /// </summary>
+        string lastOtherEventID = null;
         #endregion
 
         /// <summary>ReadDeamonInfo 가 본 직전 연결 상태</summary>
@@ -683,6 +689,14 @@ namespace VELNEREX
                     EventLogInfo info = MakeEventLogInfo(dr);
                     SendMessageProcess(info);
                 }
+
+                // 다른 수신기의 새 이력: MessageProcess 가 그 수신기의 화재 팝업으로 알린다
+                if (lastOtherEventID == null) return;
+                foreach (DataRow dr in EventLogSelect(lastOtherEventID, true).Rows)
+                {
+                    lastOtherEventID = Convert.ToString(dr["EVENT_ID"]);
+                    SendMessageProcess(MakeEventLogInfo(dr));
+                }
             }
         }
 
@@ -699,6 +713,12 @@ namespace VELNEREX
                     string maxID;
                     ArrayList live = ReadLiveEvents(out maxID);
                     lastEventID = maxID;
+                    if (lastOtherEventID == null)
+                    {
+                        DataSet ds = new DacUIProcess(myReceiverID).Select("SELECT MAX(EVENT_ID) FROM TB_EVENT_LOG WHERE RECEIVER_ID <> @RECEIVER_ID",
+                                                                           new FbParameter("@RECEIVER_ID", myReceiverID));
+                        lastOtherEventID = Convert.ToString(ds.Tables[0].Rows[0][0]);
+                    }
                     foreach (DataRow dr in live)
                     {
                         SendMessageProcess(MakeEventLogInfo(dr));
@@ -713,6 +733,7 @@ namespace VELNEREX
 
         /// <summary>
         /// 살아있는 이벤트로 화재, 설비, 통신, 단선 수와 차단 수를 세어 MDIParent.CountValueCheck 에 넘긴다.
+        /// 차단 수(회로, 중계기, 장치의 차단)는 차단 카운터에 바로 표시한다.
         /// </summary>
         public void CountRead()
         {
@@ -763,6 +784,7 @@ namespace VELNEREX
                     }
                 }
 
+                mdi.Display_CutCnt(cnt_ReceiverCut);
                 mdi.CountValueCheck(cnt_DeviceFire, cnt_DeviceWrite, cnt_ConnetError, cnt_RepeaterBlocking, cnt_ReceiverCut);
             }
             catch (Exception e)
@@ -827,12 +849,16 @@ namespace VELNEREX
             }
         }
 
-        private DataTable EventLogSelect(string afterEventID)
+        /// <summary>
+        /// 이 수신기(otherReceivers 이면 다른 수신기들)의 afterEventID 뒤 이력, EVENT_ID 순
+        /// </summary>
+        private DataTable EventLogSelect(string afterEventID, bool otherReceivers = false)
         {
             string strSQL = "";
             strSQL += "SELECT EVENT_ID,EVENT_TIME,EVENT_TYPE,RECEIVER_ID,COMM_ID,BOARD_ID,LOOP_NO,REPEATER_ID,DEVICE_ID,INOUT_TYPE,DATA_VALUE,EVENT_REMARK";
             strSQL += " FROM TB_EVENT_LOG";
-            strSQL += " WHERE RECEIVER_ID = @RECEIVER_ID AND EVENT_ID > @EVENT_ID";
+            strSQL += otherReceivers ? " WHERE RECEIVER_ID <> @RECEIVER_ID" : " WHERE RECEIVER_ID = @RECEIVER_ID";
+            strSQL += " AND EVENT_ID > @EVENT_ID";
             strSQL += " ORDER BY EVENT_ID";
 
             DacUIProcess dac = new DacUIProcess(myReceiverID);

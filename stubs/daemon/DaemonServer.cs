@@ -1,13 +1,14 @@
 // Stand-in for the comm daemon ("통신데몬") and the monitor daemon: the TCP side.
 // Per receiver it listens on the command port (one reply frame per command frame) and the event
-// port (0x77 notify pushed after new TB_EVENT_LOG rows); the monitor daemon answers "ComStatus"
-// and "TS <time>" text with "ID,1:ID,0:" (1 = that receiver's daemon is polling).
+// port (0x77 notify pushed after new TB_EVENT_LOG rows of any receiver); the monitor daemon answers
+// "ComStatus" and "TS <time>" text with "ID,1:ID,0:" (1 = that receiver's daemon is polling).
 using System;
 using System.Collections.Generic;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using System.Threading;
+using Microsoft.Win32;
 
 namespace VELNEREX.Stubs.Daemon
 {
@@ -159,18 +160,26 @@ namespace VELNEREX.Stubs.Daemon
             }
         }
 
-        /// <summary>0x77 notify: [7] = number of new TB_EVENT_LOG rows, to every event client of the receiver.</summary>
+        /// <summary>
+        /// 0x77 notify: [7] = number of new TB_EVENT_LOG rows of receiver r ([6]), to every event client of every
+        /// receiver: the receivers share this database, and each window reads the other receivers' new rows too.
+        /// </summary>
         void PushNotify(DaemonReceiver r, int count)
         {
             byte[] frame = DaemonFrame.Short(0x77, 0, 0, r.Id, new byte[] { (byte)Math.Min(count, 255) });
-            List<TcpClient> list;
-            lock (clients) list = new List<TcpClient>(clients[r.Id]);
-            foreach (TcpClient c in list)
+            List<KeyValuePair<DaemonReceiver, TcpClient>> list = new List<KeyValuePair<DaemonReceiver, TcpClient>>();
+            lock (clients)
             {
+                foreach (DaemonReceiver to in receivers)
+                    foreach (TcpClient c in clients[to.Id]) list.Add(new KeyValuePair<DaemonReceiver, TcpClient>(to, c));
+            }
+            foreach (KeyValuePair<DaemonReceiver, TcpClient> to in list)
+            {
+                TcpClient c = to.Value;
                 try
                 {
                     if (c.Client.RemoteEndPoint == null) continue;
-                    if (((IPEndPoint)c.Client.LocalEndPoint).Port != r.EventPort) continue;
+                    if (((IPEndPoint)c.Client.LocalEndPoint).Port != to.Key.EventPort) continue;
                     NetworkStream s = c.GetStream();
                     s.Write(frame, 0, frame.Length);
                     s.Flush();
@@ -220,10 +229,16 @@ namespace VELNEREX.Stubs.Daemon
                 });
                 t.IsBackground = true;
                 t.Start();
+                // as the daemon does: its registry key tells the UI (monitor probe, time sync) where the monitor daemon is
+                using (RegistryKey key = Registry.LocalMachine.CreateSubKey("SOFTWARE\\I_VELNEREX_COMM_DAEMON"))
+                {
+                    key.SetValue("MAIN_MONITOR_ACTIVE", "1");
+                    key.SetValue("MAIN_MONITOR_SERVER_IP", ip);
+                }
             }
             catch (Exception e)
             {
-                Console.WriteLine("cannot listen on monitor port {0}:{1}: {2}", ip, port, e.Message);
+                Console.WriteLine("cannot serve the monitor port {0}:{1}: {2}", ip, port, e.Message);
             }
         }
 
