@@ -262,13 +262,10 @@ namespace VELNEREX
         public void ShowLogin(Form childForm)
         {
             frmLogin login = new frmLogin(ConfigVO.Master_user_id, ConfigVO.Master_password);
+            // 취소하면 childForm 은 열지 않고 버린다 (Dispose 하지 않는다: 그 Disposed 처리는 Load 에서 정하는 mdi 를 쓴다)
             if (login.ShowDialog(this) == DialogResult.OK)
             {
                 ShowChildForm(childForm);
-            }
-            else
-            {
-                childForm.Dispose();
             }
             login.Dispose();
         }

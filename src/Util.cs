@@ -38,15 +38,9 @@ namespace VELNEREX
             ShowMessage(ex.Message);
         }
 
-        /// <summary>
-        /// 메시지 상자는 사용자가 있는 실행에서만 띄운다 (없으면 로그만 남는다).
-        /// </summary>
         private static void ShowMessage(string message)
         {
-            if (Environment.UserInteractive)
-            {
-                MessageBox.Show(message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-            }
+            MessageBox.Show(message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
         }
 
         /// <summary>

@@ -66,7 +66,6 @@ namespace VELNEREX
         {
             try
             {
-                Del_EventHandler_ChangeChecked();
                 mdi.SelectMenuIndex = 0;
             }
             catch (Exception ex)
@@ -420,6 +419,7 @@ namespace VELNEREX
 
         private void btnWinClose_Click(object sender, EventArgs e)
         {
+            Del_EventHandler_ChangeChecked();   // while the check boxes are still there: not after the disposal
             Close();
         }
 
