@@ -12,9 +12,10 @@ namespace VELNEREX
 		/// </summary>
 		int deviceNo = -1;
 		/// <summary>
-		/// These strings stay null until a caller assigns them, so readers must handle null.
+		/// The name and position stay null until a caller assigns them, so readers must handle
+		/// null. The type starts empty: a slot with no stored point has no type.
 		/// </summary>
-		string deviceType = null;
+		string deviceType = "";
 		string deviceName = null;
 		bool cutFlag = false;
 		bool useFlag = false;

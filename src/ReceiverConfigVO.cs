@@ -202,6 +202,14 @@ namespace VELNEREX
         }
 
         /// <summary>
+        /// A separate copy with the same values.
+        /// </summary>
+        public ReceiverConfigVo Clone()
+        {
+            return (ReceiverConfigVo)this.MemberwiseClone();
+        }
+
+        /// <summary>
         /// Puts the countdown back to the full configured length, e.g. a time of 30 with 4
         /// remaining becomes 30 again; the time itself is unchanged.
         /// </summary>

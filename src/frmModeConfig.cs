@@ -671,9 +671,9 @@ namespace VELNEREX
                     this.mdi.MyConfigVO.Jump_field_flag = "N";
                 }
                 dacFieldConfig.UpdateJumpField(this.mdi.myReceiverID, this.checkBox_JumpField.Checked);
-                // From here on, mdi.MyConfigVO and this form's configVO are the same object, not a
-                // copy.
-                this.mdi.MyConfigVO = this.configVO;
+                // mdi.MyConfigVO gets a copy, so a later apply in this form is compared with what
+                // this one saved.
+                this.mdi.MyConfigVO = this.configVO.Clone();
                 this.Cursor = Cursors.Default;
                 // The daytime window is saved only while its group is shown and the table exists.
                 // Init runs before Set, and the four boxes are passed as raw text with no range

@@ -80,9 +80,10 @@ namespace VELNEREX
 								// nor deleted.
 								if (inDeviceTypeInfos[j - 1] != null)
 								{
-									// An empty or null DeviceType (a slot with no stored point)
-									// deletes that device row.
-									if (Util.NullToStr(inDeviceTypeInfos[j - 1].DeviceType).Equals(""))
+									// An empty DeviceType deletes that device row. A null
+									// DeviceType throws here, and the outer catch then ends the
+									// loop with the repeaters already handled kept as saved.
+									if (inDeviceTypeInfos[j - 1].DeviceType.Equals(""))
 									{
 										objDacDeviceConfig.Device_Update(QUERYMode.delete, this.mdi.myReceiverID, Int32.Parse(sBdNo), LoopNo,
 																		 nRepeaterNo, j, "I", inDeviceTypeInfos[j - 1].DeviceName,
@@ -99,7 +100,7 @@ namespace VELNEREX
 								}
 								if (outDeviceTypeInfos[j - 1] != null)
 								{
-									if (Util.NullToStr(outDeviceTypeInfos[j - 1].DeviceType).Equals(""))
+									if (outDeviceTypeInfos[j - 1].DeviceType.Equals(""))
 									{
 										objDacDeviceConfig.Device_Update(QUERYMode.delete, this.mdi.myReceiverID, Int32.Parse(sBdNo), LoopNo,
 																		 nRepeaterNo, j, "O", outDeviceTypeInfos[j - 1].DeviceName,
@@ -122,7 +123,7 @@ namespace VELNEREX
 							{
 								if (inDeviceTypeInfos[j - 1] != null)
 								{
-									if (Util.NullToStr(inDeviceTypeInfos[j - 1].DeviceType).Equals(""))
+									if (inDeviceTypeInfos[j - 1].DeviceType.Equals(""))
 									{
 										objDacDeviceConfig.Device_Update(QUERYMode.delete, this.mdi.myReceiverID, Int32.Parse(sBdNo), LoopNo,
 																		 nRepeaterNo, j, "I", inDeviceTypeInfos[j - 1].DeviceName,
@@ -139,7 +140,7 @@ namespace VELNEREX
 								}
 								if (outDeviceTypeInfos[j - 1] != null)
 								{
-									if (Util.NullToStr(outDeviceTypeInfos[j - 1].DeviceType).Equals(""))
+									if (outDeviceTypeInfos[j - 1].DeviceType.Equals(""))
 									{
 										objDacDeviceConfig.Device_Update(QUERYMode.delete, this.mdi.myReceiverID, Int32.Parse(sBdNo), LoopNo,
 																		 nRepeaterNo, j, "O", outDeviceTypeInfos[j - 1].DeviceName,
@@ -162,7 +163,7 @@ namespace VELNEREX
 							{
 								if (inDeviceTypeInfos[j - 1] != null)
 								{
-									if (Util.NullToStr(inDeviceTypeInfos[j - 1].DeviceType).Equals(""))
+									if (inDeviceTypeInfos[j - 1].DeviceType.Equals(""))
 									{
 										objDacDeviceConfig.Device_Update(QUERYMode.delete, this.mdi.myReceiverID, Int32.Parse(sBdNo), LoopNo,
 																		 nRepeaterNo, j, "I", inDeviceTypeInfos[j - 1].DeviceName,
@@ -179,7 +180,7 @@ namespace VELNEREX
 								}
 								if (outDeviceTypeInfos[j - 1] != null)
 								{
-									if (Util.NullToStr(outDeviceTypeInfos[j - 1].DeviceType).Equals(""))
+									if (outDeviceTypeInfos[j - 1].DeviceType.Equals(""))
 									{
 										objDacDeviceConfig.Device_Update(QUERYMode.delete, this.mdi.myReceiverID, Int32.Parse(sBdNo), LoopNo,
 																		 nRepeaterNo, j, "O", outDeviceTypeInfos[j - 1].DeviceName,

@@ -1,5 +1,6 @@
 // Stand-in for the comm daemon ("통신데몬", the program that polls the fire panel hardware):
-// the frame format shared with Paket/Tprotocol/TSocket (notes/6 §4.2 and the team's reply layouts).
+// the frame format of the program's src/Paket.cs (command frames it builds), src/TSocket.cs (how it cuts
+// frames from the stream) and src/Tprotocol.cs with src/RCVData_*.cs (the replies it parses).
 using System;
 using System.Net.Sockets;
 
