@@ -105,6 +105,9 @@ namespace VELNEREX.Tests
                         Assert.True(m.ui.MyReceiverTypeInfo.Get_RepeaterType(2).Loop0CutFlag);
                         Assert.Empty(Application.OpenForms.OfType<frmProgress>());
                         f.Close();
+                        // the main window's count check (every 30 s) counts the cut loop on the 차단 counter
+                        FormDriver.Invoke(m, "timerCountRead_Tick");
+                        Assert.Equal("차단  :  0001", FormDriver.Get<Button>(m, "btnDisableCount").Text);
                     });
                 }
                 finally

@@ -341,8 +341,9 @@ namespace VELNEREX.Tests
         #region helpers
 
         /// <summary>
-        /// The desk as Program.Main starts it: FireDeskMode set, run from a folder whose Config.ini enables receivers
-        /// 1..n of the test database at the given addresses (FireDesk reads CurrentDirectory\Config.ini).
+        /// The desk as Program.Main starts it: FireDeskMode set, run from a folder (with the run folder's sound and images)
+        /// whose Config.ini enables receivers 1..n of the test database at the given addresses (FireDesk reads
+        /// CurrentDirectory\Config.ini).
         /// </summary>
         private sealed class Desk : IDisposable
         {
@@ -360,6 +361,8 @@ namespace VELNEREX.Tests
                 }
                 File.WriteAllText(Path.Combine(dir, "Config.ini"), ini.ToString());
                 File.Copy(Path.Combine(AppDir, "emergency.wav"), Path.Combine(dir, "emergency.wav"));
+                Directory.CreateDirectory(Path.Combine(dir, "image"));
+                foreach (string f in Directory.GetFiles(Path.Combine(AppDir, "image"))) File.Copy(f, Path.Combine(dir, "image", Path.GetFileName(f)));
 
                 TestDb.Use();
                 _Data.Hook_Enable = "OFF";

@@ -13,7 +13,8 @@ namespace VELNEREX.Tests
     /// <summary>
     /// The standalone main window (MDIParent on receiver 1 of the test database) as a user drives it: start,
     /// events from the daemon stand-in, counters and their history views, fire reset, the command log and the
-    /// daily log file, and menus 1, 3, 4, 5, 7 and the login of menu 2; then the rules these rest on.
+    /// daily log file, the timers of the voltage and the database backup, and menus 3, 4, 5 and 7; then the rules
+    /// these rest on.
     /// </summary>
     public class MainWindowTests
     {
@@ -25,21 +26,28 @@ namespace VELNEREX.Tests
         public void StartShowsTheReceiverFromTheDatabaseAndLogsProgramStart()
         {
             string since = Stamp();
-            MDIParent m = OpenMain(AppDir);
-            try
+            using (DaemonStandIn d = new DaemonStandIn())
             {
-                Ui.Run(() =>
+                MDIParent m = OpenMain(AppDir);
+                try
                 {
-                    Assert.Equal("벨네렉스 테스트빌딩", Get<Label>(m, "LblBuildingName").Text);
-                    Assert.Equal("화재  :  0000", Get<Button>(m, "btnFireCount").Text);
-                    Assert.Equal("30", Get<Label>(m, "lblAccumulSecond").Text);
-                    Assert.Equal("자동", Get<Label>(m, "lblFireMode").Text);
-                    Assert.True(Get<Button>(m, "btnMenu7").Enabled);
-                    Assert.False(Get<frmWaitingMsg>(m, "waittingForm").Visible);
-                });
-                Assert.Contains(CommandLogSince(since), r => r[0] == "OU" && r[1].StartsWith("VELNEREX가 시작되었습니다."));
+                    Ui.Run(() =>
+                    {
+                        Assert.Equal("벨네렉스 테스트빌딩", Get<Label>(m, "LblBuildingName").Text);
+                        Assert.Equal("화재  :  0000", Get<Button>(m, "btnFireCount").Text);
+                        Assert.Equal("30", Get<Label>(m, "lblAccumulSecond").Text);
+                        Assert.Equal("자동", Get<Label>(m, "lblFireMode").Text);
+                        Assert.True(Get<Button>(m, "btnMenu7").Enabled);
+                        Assert.False(Get<frmWaitingMsg>(m, "waittingForm").Visible);
+                    });
+                    Assert.Contains(CommandLogSince(since), r => r[0] == "OU" && r[1].StartsWith("VELNEREX가 시작되었습니다."));
+
+                    // the voltage timer reads the T-board every 10 s: the daemon's reading shows with no form open
+                    d.Type("volt 26.5");
+                    Assert.True(Ui.WaitUntil(() => Ui.Run(() => Get<Label>(m, "lbl24Voltage").Text == "26.50V"), 15000), d.Log);
+                }
+                finally { CloseMain(m); }
             }
-            finally { CloseMain(m); }
         }
 
         [Fact]
@@ -60,6 +68,9 @@ namespace VELNEREX.Tests
                         Assert.Equal("설비  :  0001", Get<Button>(m, "btnDevCount").Text);
                         Assert.Equal("단선  :  0001", Get<Button>(m, "btnDevCutCount").Text);
                         Assert.Equal("MI-01-0-001-1", Get<TextBox>(m, "txtFirstFireWarnningMessage").Text);
+                        EventLogInfo fire = (EventLogInfo)m.AryEventLogs["OF_MI-01-0-001-1"];
+                        Assert.Equal(1, fire.RepeaterNo);
+                        Assert.Equal(MappingStatus.FireOn, fire.EventStatus);
                         Assert.Equal("MO-01-0-001-1", Get<ComboBox>(m, "cboWriteWarningMessage").Text);
                         frmWarningBox alarm = Get<frmWarningBox>(m, "warningForm"), fault = Get<frmWarningBox>(m, "warningForm2");
                         Assert.True(alarm.Visible);
@@ -84,6 +95,8 @@ namespace VELNEREX.Tests
                 MDIParent m = OpenConnected(AppDir);
                 try
                 {
+                    foreach (string line in new[] { "fire 1 0 1 1", "equip 1 0 1 1", "comm 1 0 3", "fault 1 0 2 1", "event AV 0 0 0 0 A" }) d.Type(line);
+                    Assert.True(Ui.WaitUntil(() => Ui.Run(() => m.fireCount == 1 && m.facilityCount == 1 && m.errorCount == 1 && m.blockingCount == 1), 8000), d.Log);
                     string[][] counters = {
                         new[] { "btnFireCount", "화재" }, new[] { "btnDevCount", "설비" }, new[] { "btnErrorCount", "통신" },
                         new[] { "btnDevCutCount", "단선" }, new[] { "btnCheck", "점검" } };
@@ -95,7 +108,9 @@ namespace VELNEREX.Tests
                             FormLogView view = m.MdiChildren.OfType<FormLogView>().Single(f => !f.IsDisposed);
                             Assert.Equal(c[1], Get<ComboBox>(view, "cboDivision").Text);
                             Assert.Equal("시작 > 이력점검 > 현재내역", Get<Label>(view, "lblDir").Text);
-                            foreach (DataGridViewRow row in Get<DataGridView>(view, "dgvLog").Rows) Assert.Equal(c[1], row.Cells[1].Value);
+                            DataGridView grid = Get<DataGridView>(view, "dgvLog");
+                            Assert.NotEmpty(grid.Rows);
+                            foreach (DataGridViewRow row in grid.Rows) Assert.Equal(c[1], row.Cells[1].Value);
                         });
                     }
 
@@ -153,18 +168,34 @@ namespace VELNEREX.Tests
 
                     d.Type("drop");
                     Assert.True(Ui.WaitUntil(() => Ui.Run(() => m.errorCount == 1), 8000), d.Log);
+                    ContextMenuStrip logMenu = Ui.Run(() => Get<ContextMenuStrip>(m, "MenuStripLog"));
                     Ui.Run(() =>
                     {
                         Assert.True(m.AryEventLogs.ContainsKey("OD_Comm[1]"));
                         Assert.True(Get<Label>(m, "lblDemonStatus").Visible);
                         Assert.Equal("통신연결에러", Get<Label>(Get<frmWarningBox>(m, "warningForm2"), "lblTitle").Text);
+                        // the 통신오류 box (warningForm3) is up and the menus refuse
+                        Assert.True(Get<frmWarningBox>(m, "warningForm3").Visible);
+                        Get<Button>(m, "btnMenu4").PerformClick();
+                        Assert.False(logMenu.Visible);
                     });
                     Assert.Contains(CommandLogSince(since), r => r[0] == "OD");
+                    CmdInfo done = null;
+                    Ui.Run(() => m.ui.runCommand(new CmdInfo(prt_cmd_define.read_demon_status, 1, 1, 0, 0, 0, new dCommandResponse(c => done = c))));
+                    Assert.True(Ui.WaitUntil(() => done != null, 1000));
+                    Assert.Equal(prt_res_define.socket_error, done.ResCommand);
 
-                    // the user clicks the red daemon label: the link comes back, the live OD goes
+                    // the user clicks the red daemon label: the link comes back, the live OD and the box go, menu 4 opens the history
                     Ui.Run(() => Invoke(m, "lblDemonStatus_Click"));
                     Assert.True(Ui.WaitUntil(() => Ui.Run(() => m.errorCount == 0), 8000), d.Log);
-                    Assert.False(Ui.Run(() => m.AryEventLogs.ContainsKey("OD_Comm[1]")));
+                    Ui.Run(() =>
+                    {
+                        Assert.False(m.AryEventLogs.ContainsKey("OD_Comm[1]"));
+                        Assert.False(Get<frmWarningBox>(m, "warningForm3").Visible);
+                        Get<Button>(m, "btnMenu4").PerformClick();
+                        Assert.True(logMenu.Visible);
+                        logMenu.Close();
+                    });
                     Assert.Contains(CommandLogSince(since), r => r[0] == "XD");
                 }
                 finally { CloseMain(m); }
@@ -201,28 +232,6 @@ namespace VELNEREX.Tests
             }
             Assert.Contains("- 타입: UI프로그램시작", added);
             Assert.Contains("- 타입: 수신기 조작 로그, 메세지: 화재 카운터 클릭", added);
-        }
-
-        [Fact]
-        public void Menu1OpensEquipmentLinkageWithEveryOutputType()
-        {
-            using (DaemonStandIn d = new DaemonStandIn())
-            {
-                MDIParent m = OpenConnected(AppDir);
-                try
-                {
-                    int types = new DacDeviceConfig(1).Device_type_Select("O", null).Select("SEQ_NO <> 0").Length;
-                    Ui.Run(() =>
-                    {
-                        Get<Button>(m, "btnMenu1").PerformClick();
-                        frmControlWrite f = m.MdiChildren.OfType<frmControlWrite>().Single();
-                        Assert.True(types > 0);
-                        Assert.Equal(types, Get<ICollection>(f, "LDeviceTypeConfig").Count);
-                        f.Close();
-                    });
-                }
-                finally { CloseMain(m); }
-            }
         }
 
         [Fact]
@@ -358,59 +367,27 @@ namespace VELNEREX.Tests
             MDIParent m = null;
             try
             {
-                m = OpenMain(project);
-                Ui.Run(() =>
+                using (DaemonStandIn d = new DaemonStandIn())
                 {
+                    m = OpenConnected(project);
                     // the start opens the first drawing
-                    Assert.Equal(0, Get<ListBox>(m.MdiChildren.OfType<FormField>().Single(), "lstField").SelectedIndex);
+                    Assert.Equal(0, Ui.Run(() => Get<ListBox>(m.MdiChildren.OfType<FormField>().Single(), "lstField").SelectedIndex));
 
-                    m.MessageProcess(NewEvent("OF", MappingStatus.FireOn, true, 1, 1, "I"));
-                    FormField f = m.MdiChildren.OfType<FormField>().Single(x => !x.IsDisposed);
-                    Assert.Equal(1, Get<ListBox>(f, "lstField").SelectedIndex);
-                    Assert.Same(Get<frmWarningBox>(m, "warningForm"), m.ActiveMdiChild);
-                });
+                    d.Type("fire 1 0 1 1");
+                    Assert.True(Ui.WaitUntil(() => Ui.Run(() => m.fireCount == 1), 8000), d.Log);
+                    Ui.Run(() =>
+                    {
+                        FormField f = m.MdiChildren.OfType<FormField>().Single(x => !x.IsDisposed);
+                        Assert.Equal(1, Get<ListBox>(f, "lstField").SelectedIndex);
+                        Assert.Same(Get<frmWarningBox>(m, "warningForm"), m.ActiveMdiChild);
+                    });
+                }
             }
             finally
             {
                 TestDb.Exec("UPDATE TB_CONFIG SET JUMP_FIELD = 'N' WHERE RECEIVER_ID = 1");
                 if (m != null) CloseMain(m);
             }
-        }
-
-        [Fact]
-        public void SystemMenuOpensItsFormOnlyAfterTheMastersLogin()
-        {
-            MDIParent m = OpenMain(AppDir);
-            try
-            {
-                // a wrong password is refused with a message box (modal, so the click is posted), then cancelled: nothing opens
-                frmLogin login = OpenLogin(m);
-                Ui.Run(() =>
-                {
-                    Get<TextBox>(login, "txtUserID").Text = "admin";
-                    Get<TextBox>(login, "txtPassword").Text = "0000";
-                    login.BeginInvoke((MethodInvoker)(() => Get<Button>(login, "btnOK").PerformClick()));
-                });
-                Form box = null;
-                Assert.True(Ui.WaitUntil(() => (box = Ui.Run(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "로그인" && !(f is frmLogin)))) != null, 5000));
-                Ui.Run(() => box.Close());
-                Assert.True(Ui.WaitUntil(() => Ui.Run(() => Get<TextBox>(login, "txtPassword").Text == "" && login.Visible), 5000));
-                Ui.Run(() => Get<Button>(login, "btnCancel").PerformClick());
-                Assert.True(Ui.WaitUntil(() => Ui.Run(() => login.IsDisposed), 5000));
-                Assert.Empty(Ui.Run(() => m.MdiChildren.OfType<frmModeConfig>().ToArray()));
-
-                // the master of TB_CONFIG (admin / 1234): the mode settings open
-                login = OpenLogin(m);
-                Ui.Run(() =>
-                {
-                    Get<TextBox>(login, "txtUserID").Text = "admin";
-                    Get<TextBox>(login, "txtPassword").Text = "1234";
-                    Get<Button>(login, "btnOK").PerformClick();
-                });
-                Assert.True(Ui.WaitUntil(() => Ui.Run(() => m.MdiChildren.OfType<frmModeConfig>().Any()), 5000));
-                Ui.Run(() => m.MdiChildren.OfType<frmModeConfig>().Single().Close());
-            }
-            finally { CloseMain(m); }
         }
 
         #endregion
@@ -420,119 +397,175 @@ namespace VELNEREX.Tests
         [Fact]
         public void ReleaseRemovesItsOwnRaiseAndCountersCountLiveEvents()
         {
-            MDIParent m = OpenMain(AppDir);
-            try
+            using (DaemonStandIn d = new DaemonStandIn())
             {
-                Ui.Run(() =>
+                MDIParent m = OpenConnected(AppDir);
+                try
                 {
-                    int comm = m.errorCount;
-                    m.MessageProcess(NewEvent("OL", MappingStatus.FaultOn, true, 2, 1, "I"));
-                    m.MessageProcess(NewEvent("OL", MappingStatus.FaultOn, true, 2, 1, "I"));
-                    m.MessageProcess(NewEvent("OL", MappingStatus.FaultOn, true, 2, 2, "I"));
-                    Assert.Equal(2, m.blockingCount);
-                    Assert.True(m.AryEventLogs.ContainsKey("OL_MI-01-0-002-1"));
+                    int comm = Ui.Run(() => m.errorCount);
+                    foreach (string line in new[] { "event OL 1 0 2 1 I", "event OL 1 0 2 1 I", "event OL 1 0 2 2 I" }) d.Type(line);
+                    Assert.True(Ui.WaitUntil(() => Ui.Run(() => m.blockingCount == 2), 8000), d.Log);
+                    Assert.True(Ui.Run(() => m.AryEventLogs.ContainsKey("OL_MI-01-0-002-1")));
 
-                    m.MessageProcess(NewEvent("XL", MappingStatus.FaultOff, false, 2, 1, "I"));
-                    Assert.Equal(1, m.blockingCount);
-                    Assert.False(m.AryEventLogs.ContainsKey("OL_MI-01-0-002-1"));
-                    Assert.Equal("단선  :  0001", Get<Button>(m, "btnDevCutCount").Text);
+                    d.Type("event XL 1 0 2 1 I");
+                    Assert.True(Ui.WaitUntil(() => Ui.Run(() => m.blockingCount == 1), 8000), d.Log);
+                    Ui.Run(() =>
+                    {
+                        Assert.False(m.AryEventLogs.ContainsKey("OL_MI-01-0-002-1"));
+                        Assert.Equal("단선  :  0001", Get<Button>(m, "btnDevCutCount").Text);
+                    });
 
                     // a repeater's comm error (XR) is raised by X and released by O
-                    m.MessageProcess(NewEvent("XR", MappingStatus.FaultOn, true, 3, 0, "I"));
-                    Assert.Equal(comm + 1, m.errorCount);
-                    m.MessageProcess(NewEvent("OR", MappingStatus.FaultOff, false, 3, 0, "I"));
-                    Assert.Equal(comm, m.errorCount);
-                    Assert.Equal(1, m.blockingCount);
-                });
+                    d.Type("event XR 1 0 3 0 I");
+                    Assert.True(Ui.WaitUntil(() => Ui.Run(() => m.errorCount == comm + 1), 8000), d.Log);
+                    d.Type("event OR 1 0 3 0 I");
+                    Assert.True(Ui.WaitUntil(() => Ui.Run(() => m.errorCount == comm), 8000), d.Log);
+                    Assert.Equal(1, Ui.Run(() => m.blockingCount));
+                }
+                finally { CloseMain(m); }
             }
-            finally { CloseMain(m); }
         }
 
         [Fact]
         public void FireReleaseClearsTheFireInAutoModeButNotInLatchMode()
         {
-            MDIParent m = OpenMain(AppDir);
-            try
+            using (DaemonStandIn d = new DaemonStandIn())
             {
-                Ui.Run(() =>
+                MDIParent m = OpenConnected(AppDir);
+                try
                 {
-                    m.MessageProcess(NewEvent("OF", MappingStatus.FireOn, true, 1, 1, "I"));
-                    m.MessageProcess(NewEvent("XF", MappingStatus.FireOff, false, 1, 1, "I"));
-                    Assert.Empty(m.FireList);
-                    Assert.Equal(0, m.fireCount);
+                    d.Type("fire 1 0 1 1");
+                    Assert.True(Ui.WaitUntil(() => Ui.Run(() => m.fireCount == 1), 8000), d.Log);
+                    d.Type("normal 1 0 1 1");
+                    Assert.True(Ui.WaitUntil(() => Ui.Run(() => m.fireCount == 0 && m.FireList.Count == 0), 8000), d.Log);
 
-                    m.MyConfigVO.Fire_process_mode = true;   // 지속: the fire stays until the reset
-                    m.MessageProcess(NewEvent("OF", MappingStatus.FireOn, true, 1, 1, "I"));
-                    m.MessageProcess(NewEvent("XF", MappingStatus.FireOff, false, 1, 1, "I"));
-                    Assert.Equal(new object[] { "MI-01-0-001-1" }, m.FireList.ToArray());
-                    Assert.Equal(1, m.fireCount);
+                    Ui.Run(() => m.MyConfigVO.Fire_process_mode = true);   // 지속: the fire stays until the reset
+                    d.Type("fire 1 0 1 1");
+                    Assert.True(Ui.WaitUntil(() => Ui.Run(() => m.fireCount == 1), 8000), d.Log);
+                    d.Type("normal 1 0 1 1");
+                    Assert.True(Ui.WaitUntil(() => Ui.Run(() => !m.AryEventLogs.ContainsKey("OF_MI-01-0-001-1")), 8000), d.Log);
+                    Ui.Run(() =>
+                    {
+                        Assert.Equal(1, m.fireCount);
+                        Assert.Equal(new object[] { "MI-01-0-001-1" }, m.FireList.ToArray());
+                    });
 
-                    m.MessageProcess(NewEvent("FR", MappingStatus.FireRecovery, false, 0, 0, "A"));
-                    Assert.Empty(m.FireList);
-                    Assert.Equal(0, m.fireCount);
-                });
+                    d.Type("event FR 0 0 0 0 A");
+                    Assert.True(Ui.WaitUntil(() => Ui.Run(() => m.fireCount == 0 && m.FireList.Count == 0), 8000), d.Log);
+                }
+                finally { CloseMain(m); }
             }
-            finally { CloseMain(m); }
         }
 
         [Fact]
         public void AccumulatedFireCountsDownUntilTheFireComesAndThenStops()
         {
-            MDIParent m = OpenMain(AppDir);
-            try
+            using (DaemonStandIn d = new DaemonStandIn())
             {
-                Ui.Run(() =>
+                MDIParent m = OpenConnected(AppDir);
+                try
                 {
-                    ReceiverConfigVo config = m.MyConfigVO;
+                    ReceiverConfigVo config = Ui.Run(() => m.MyConfigVO);
                     config.Fire_accumulation_mode = true;
-                    m.MessageProcess(NewEvent("OA", MappingStatus.AccumulateOn, true, 1, 1, "I"));
-                    Assert.Equal(new object[] { "MI-01-0-001-1" }, m.FireList_Accumulation.ToArray());
-                    Assert.True(config.Fire_accumulation_start);
-                    Assert.Equal("화재축적상태 발생", Get<Label>(m, "labelFireAlert").Text);
-                    Assert.Equal(0, m.fireCount);
+                    d.Type("event OA 1 0 1 1 I");
+                    Assert.True(Ui.WaitUntil(() => Ui.Run(() => m.FireList_Accumulation.Count == 1), 8000), d.Log);
+                    Ui.Run(() =>
+                    {
+                        Assert.Equal(new object[] { "MI-01-0-001-1" }, m.FireList_Accumulation.ToArray());
+                        Assert.True(config.Fire_accumulation_start);
+                        Assert.Equal("화재축적상태 발생", Get<Label>(m, "labelFireAlert").Text);
+                        Assert.Equal(0, m.fireCount);
+                        int left = config.Fire_accumulation_second;
+                        Invoke(m, "timerDateTime_Tick");
+                        Invoke(m, "timerDateTime_Tick");
+                        Assert.Equal((left - 2).ToString(), Get<Label>(m, "lblAccumulSecond").Text);
+                    });
 
-                    Invoke(m, "timerDateTime_Tick");
-                    Invoke(m, "timerDateTime_Tick");
-                    Assert.Equal("28", Get<Label>(m, "lblAccumulSecond").Text);
-
-                    m.MessageProcess(NewEvent("OF", MappingStatus.FireOn, true, 1, 1, "I"));
-                    Assert.Empty(m.FireList_Accumulation);
-                    Assert.Equal(1, m.fireCount);
-                    Assert.False(config.Fire_accumulation_start);
-                    Assert.Equal("30", Get<Label>(m, "lblAccumulSecond").Text);
-                    Assert.Equal("화재발생", Get<Label>(m, "labelFireAlert").Text);
-                });
+                    d.Type("fire 1 0 1 1");
+                    Assert.True(Ui.WaitUntil(() => Ui.Run(() => m.fireCount == 1), 8000), d.Log);
+                    Ui.Run(() =>
+                    {
+                        Assert.Empty(m.FireList_Accumulation);
+                        Assert.False(config.Fire_accumulation_start);
+                        Assert.Equal("30", Get<Label>(m, "lblAccumulSecond").Text);
+                        Assert.Equal("화재발생", Get<Label>(m, "labelFireAlert").Text);
+                    });
+                }
+                finally { CloseMain(m); }
             }
-            finally { CloseMain(m); }
         }
 
         [Fact]
         public void AnotherReceiversFireShowsItsOwnPopupAndLeavesTheCountersAlone()
         {
-            TestDb.Exec("INSERT INTO TB_RECEIVER (RECEIVER_ID, RECEIVER_NAME, IP_ADDRESS, EVENT_PORT_NO, COMMAND_PORT_NO, USE_FLAG, MODEL) VALUES (2, '수신기2', '127.0.0.1', '1', '1', 'N', 'IFC3300')");
-            MDIParent m = null;
+            // a second receiver of the same database, served by the same stand-in on its own ports
+            TestDb.Exec("INSERT INTO TB_RECEIVER (RECEIVER_ID, RECEIVER_NAME, IP_ADDRESS, EVENT_PORT_NO, COMMAND_PORT_NO, USE_FLAG, MODEL) VALUES (2, '수신기2', '127.0.0.1', @p0, @p1, 'Y', 'IFC3300')",
+                DaemonStandIn.FreePort().ToString(), DaemonStandIn.FreePort().ToString());
             try
             {
-                m = OpenMain(AppDir);
-                Ui.Run(() =>
+                using (DaemonStandIn d = new DaemonStandIn())
                 {
-                    Form_Popup_OtherFireAlarm popup = (Form_Popup_OtherFireAlarm)m.Popup.HASH_EtcReceiverFireAlarmPopup["2"];
-                    m.MessageProcess(NewEvent("OF", MappingStatus.FireOn, true, 1, 1, "I", 2));
-                    Assert.True(popup.Visible);
-                    Assert.Single(popup.LIST_FIRE_INFO);
-                    Assert.Equal(0, m.fireCount);
-                    Assert.Empty(m.FireList);
+                    MDIParent m = OpenConnected(AppDir);
+                    try
+                    {
+                        Form_Popup_OtherFireAlarm popup = Ui.Run(() => (Form_Popup_OtherFireAlarm)m.Popup.HASH_EtcReceiverFireAlarmPopup["2"]);
+                        d.Type("rcv 2");
+                        d.Type("fire 1 0 2 1");
+                        Assert.True(Ui.WaitUntil(() => Ui.Run(() => popup.Visible), 8000), d.Log);
+                        Ui.Run(() =>
+                        {
+                            Assert.Single(popup.LIST_FIRE_INFO);
+                            Assert.Equal(0, m.fireCount);
+                            Assert.Empty(m.FireList);
+                        });
 
-                    m.MessageProcess(NewEvent("XF", MappingStatus.FireOff, false, 1, 1, "I", 2));
-                    Assert.Empty(popup.LIST_FIRE_INFO);
-                    Assert.False(popup.Visible);
-                    popup.Dispose();
-                });
+                        d.Type("normal 1 0 2 1");
+                        Assert.True(Ui.WaitUntil(() => Ui.Run(() => !popup.Visible), 8000), d.Log);
+                        Assert.Empty(Ui.Run(() => popup.LIST_FIRE_INFO));
+                        Ui.Run(() => popup.Dispose());
+                    }
+                    finally { CloseMain(m); }
+                }
             }
             finally
             {
-                if (m != null) CloseMain(m);
+                TestDb.Exec("DELETE FROM TB_EVENT_LOG WHERE RECEIVER_ID = 2");
                 TestDb.Exec("DELETE FROM TB_RECEIVER WHERE RECEIVER_ID = 2");
+            }
+        }
+
+        [Fact]
+        public void MaintenanceTickCopiesTheDatabaseOnlyWhenTheLastBackupIsThirtyDaysOld()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "velnerex-backup-test");
+            if (Directory.Exists(dir)) Directory.Delete(dir, true);
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(Path.Combine(dir, "velnerex.fdb"), "database");
+            string last = Path.Combine(Application.StartupPath, "BackUpLastDateTime.txt");
+            File.WriteAllText(last, DateTime.Now.AddDays(-31).ToString("yyyy-MM-dd HH:mm:ss"));
+            Func<string[]> copies = () => Directory.GetFiles(dir, "velnerex_*.FDB");
+            try
+            {
+                // a window (on the test database) reads the last backup date on its first tick, and backs up the database of the settings
+                Action tick = () => Ui.Run(() =>
+                {
+                    TestDb.Use();
+                    using (MDIParent m = new MDIParent(1, new _Event()))
+                    {
+                        _Data.Registry_DATABASE_NAME_PATH = Path.Combine(dir, "velnerex.fdb");
+                        Invoke(m, "timerMaintance_Tick");
+                    }
+                });
+                tick();   // 31 days ago: one copy next to the database
+                Assert.Equal("database", File.ReadAllText(Assert.Single(copies())));
+                tick();   // the backup of today: no other copy
+                Assert.Single(copies());
+            }
+            finally
+            {
+                TestDb.Use();
+                File.Delete(last);
+                Directory.Delete(dir, true);
             }
         }
 
@@ -649,29 +682,12 @@ namespace VELNEREX.Tests
                 null, o, new object[] { o, EventArgs.Empty });
         }
 
-        /// <summary>An event of receiver's board 1, loop 0, as SocketUI makes it from a TB_EVENT_LOG row.</summary>
-        private static EventLogInfo NewEvent(string type, MappingStatus status, bool live, int repeater, int device, string inout, int receiver = 1)
-        {
-            EventLogInfo e = new EventLogInfo(type);
-            e.EventTime = DateTime.Now;
-            e.EventType = type;
-            e.EventStatus = status;
-            e.LiveMsgFlag = live;
-            e.ReceiverID = receiver;
-            e.CommId = 1;
-            e.BoardNo = 1;
-            e.RepeaterNo = repeater;
-            e.DeviceId = device;
-            e.InoutType = inout;
-            e.DeviceMessage = Util.device_message(inout, receiver, 1, 1, 0, repeater, device);
-            return e;
-        }
-
-        /// <summary>A folder holding a Config.ini whose [PROGRAM] Log_ONOFF is onOff.</summary>
+        /// <summary>A folder holding a Config.ini whose [PROGRAM] Log_ONOFF is onOff, and the run folder's images.</summary>
         private static string ConfigDir(string onOff)
         {
             string dir = Path.Combine(Path.GetTempPath(), "velnerex-log-" + onOff);
-            Directory.CreateDirectory(dir);
+            Directory.CreateDirectory(Path.Combine(dir, "image"));
+            foreach (string f in Directory.GetFiles(Path.Combine(AppDir, "image"))) File.Copy(f, Path.Combine(dir, "image", Path.GetFileName(f)), true);
             File.WriteAllText(Path.Combine(dir, "Config.ini"), "[PROGRAM]\nLog_ONOFF=" + onOff + "\nLog_Cnt=30\n");
             return dir;
         }

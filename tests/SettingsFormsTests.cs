@@ -122,6 +122,13 @@ namespace VELNEREX.Tests
                     return ((cboitem)ports.SelectedItem).value;
                 });
 
+                // IO BOARD with no port: the check's message is shown
+                Ui.Run(() => FormDriver.Get<ComboBox>(f, "cboComPort5").SelectedIndex = -1);
+                FormDriver.Posted refused = FormDriver.Post(f, () => FormDriver.Invoke(f, "btnCommOK5_Click"));
+                FormDriver.Answer(DialogResult.Yes);
+                Assert.Equal("포트을(를) 선택해 주세요.", FormDriver.Answer(DialogResult.OK));
+                refused.Wait();
+
                 FormDriver.Posted ok = FormDriver.Post(f, () => FormDriver.Invoke(f, "btnCommOK1_Click"));
                 Assert.StartsWith("경고! 수신기 동작에 문제가 생길수 있습니다!", FormDriver.Answer(DialogResult.Yes));
                 Assert.Equal("FRONT LOOP 통신설정값을 저장하였습니다.", FormDriver.Answer(DialogResult.OK));
@@ -247,6 +254,14 @@ namespace VELNEREX.Tests
                     Assert.Equal("시험빌딩", config["BUILDING_NAME"].ToString());
                     Assert.Contains("command CS range A", d.Log);
                     Assert.Equal("시험빌딩", Ui.Run(() => m.MyConfigVO.Building_name));
+
+                    // a second apply in the same open form saves and sends again
+                    Ui.Run(() => FormDriver.Click(FormDriver.Get<CheckBox>(f, "chkFireAccumulationMode")));
+                    save = FormDriver.Post(f, () => FormDriver.Invoke(f, "btnRepeaterSave_Click"));
+                    Assert.Equal("적용되었습니다.", FormDriver.Answer(DialogResult.OK));
+                    save.Wait();
+                    Assert.Equal("N", new DacReceiverConfig(1).Config_Select(1).Rows[0]["FIRE_ACCUMULATION_MODE"].ToString());
+                    Assert.Equal(2, System.Text.RegularExpressions.Regex.Matches(d.Log, "command CS range A").Count);
                     Ui.Run(() => f.Close());
                 }
                 finally
@@ -342,10 +357,14 @@ namespace VELNEREX.Tests
             {
                 dac.Group_Update(QUERYMode.insert, "T1", "A", "그룹1");
                 dac.Group_Update(QUERYMode.insert, "T2", "B", "그룹2");
-                Assert.Equal("이미 해당 자료가 존재합니다. 수정모드로 작업하여 주십시요.",
-                    Assert.ThrowsAny<Exception>(() => dac.Group_Update(QUERYMode.insert, "T1", "A", "다시")).Message);
-                Assert.Equal("해당 자료를 찾을수 없습니다.",
-                    Assert.ThrowsAny<Exception>(() => dac.Group_Update(QUERYMode.update, "T9", "A", "없음")).Message);
+                // as the map settings call it, on the UI thread: the refusal is shown in a box and thrown
+                foreach (string[] refused in new[] { new[] { "insert", "T1", "이미 해당 자료가 존재합니다. 수정모드로 작업하여 주십시요." },
+                                                     new[] { "update", "T9", "해당 자료를 찾을수 없습니다." } })
+                {
+                    FormDriver.Posted call = FormDriver.Post(null, () => dac.Group_Update((QUERYMode)Enum.Parse(typeof(QUERYMode), refused[0]), refused[1], "A", "다시"));
+                    Assert.Equal(refused[2], FormDriver.Answer(DialogResult.OK));
+                    Assert.Equal(refused[2], Record.Exception(() => call.Wait()).Message);
+                }
 
                 dac.Group_Update(QUERYMode.update, "T2", "B", "그룹2수정");
                 Assert.Equal("그룹1", dac.Group_Select("T1", "").Rows.Cast<DataRow>().Single()["GROUP_NAME"].ToString());
@@ -461,12 +480,14 @@ namespace VELNEREX.Tests
         public static Posted Post(Control on, Action click)
         {
             Posted p = new Posted();
-            Ui.Run(() => on.BeginInvoke((MethodInvoker)(() =>
+            MethodInvoker run = () =>
             {
                 try { click(); }
                 catch (Exception e) { p.Error = e; }
                 finally { p.Done = true; }
-            })));
+            };
+            if (on != null) Ui.Run(() => on.BeginInvoke(run));
+            else Ui.Post(() => run());
             return p;
         }
 

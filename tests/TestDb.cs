@@ -83,7 +83,7 @@ namespace VELNEREX.Tests
             try { process.Kill(); process.WaitForExit(5000); } catch (Exception) { }
         }
 
-        private static int FreePort()
+        internal static int FreePort()
         {
             TcpListener l = new TcpListener(IPAddress.Loopback, 0);
             l.Start();
@@ -117,6 +117,9 @@ namespace VELNEREX.Tests
         }
 
         public static void Run(Action a) { Run<object>(() => { a(); return null; }); }
+
+        /// <summary>Queues a on the UI thread and returns at once (for code that shows a modal box).</summary>
+        public static void Post(Action a) { Run(() => host.BeginInvoke(a)); }
 
         /// <summary>Polls the condition (on the UI thread when forms are involved) until it holds or ms pass.</summary>
         public static bool WaitUntil(Func<bool> condition, int ms)
