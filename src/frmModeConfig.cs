@@ -103,8 +103,8 @@ namespace VELNEREX
                 }
                 // Two-digit receiver ID, for example 3 becomes "03".
                 this.txtThisReceiverID.Text = string.Format("{0:00}", this.mdi.myReceiverID);
-                // configVO is a field-by-field copy, so edits stay local until saved. Jump and
-                // test-run flags are copied here but not in Form_Init.
+                // configVO is a field-by-field copy, so edits stay local until saved. Jump, test-run,
+                // sound and master flags are copied here but not in Form_Init.
                 this.configVO = new ReceiverConfigVo(this.mdi.myReceiverID);
                 this.configVO.Fire_accumulation_mode = this.mdi.MyConfigVO.Fire_accumulation_mode;
                 this.configVO.Fire_accumulation_time = this.mdi.MyConfigVO.Fire_accumulation_time;
@@ -115,6 +115,8 @@ namespace VELNEREX
                 this.configVO.Background_image = this.mdi.MyConfigVO.Background_image;
                 this.configVO.Jump_field_flag = this.mdi.MyConfigVO.Jump_field_flag;
                 this.configVO.Test_run_flag = this.mdi.MyConfigVO.Test_run_flag;
+                this.configVO.Sound_process_mode = this.mdi.MyConfigVO.Sound_process_mode;
+                this.configVO.Master_flag = this.mdi.MyConfigVO.Master_flag;
                 // The delay choices are 30–60 seconds in steps of 10. The first entry, 30, is the
                 // fallback when no positive time is stored.
                 ArrayList arrayList = new ArrayList();

@@ -262,6 +262,7 @@ namespace VELNEREX.Tests
                     save.Wait();
                     Assert.Equal("N", new DacReceiverConfig(1).Config_Select(1).Rows[0]["FIRE_ACCUMULATION_MODE"].ToString());
                     Assert.Equal(2, System.Text.RegularExpressions.Regex.Matches(d.Log, "command CS range A").Count);
+                    Assert.Equal("Y", Ui.Run(() => m.MyConfigVO.Master_flag));
                     Ui.Run(() => f.Close());
                 }
                 finally
