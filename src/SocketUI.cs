@@ -935,7 +935,9 @@ namespace VELNEREX
         private void SendMessageProcess(EventLogInfo info)
         {
             Util.LogWrite(string.Format("이벤트[{0}] {1} {2}", info.EventType, info.DeviceMessage, info.Message));
-            if (mdi.IsHandleCreated && !mdi.IsDisposed)
+            // 창이 닫히는 중이거나 닫힌 뒤에 읽힌 이력은 보일 곳이 없다
+            if (mdi.IsDisposed || mdi.Disposing) return;
+            if (mdi.IsHandleCreated)
             {
                 mdi.BeginInvoke((MethodInvoker)delegate { mdi.MessageProcess(info); });
             }

@@ -492,12 +492,12 @@ namespace VELNEREX.Tests
             return p;
         }
 
-        /// <summary>Waits for the next message box, answers it and returns its text.</summary>
+        /// <summary>Waits for the next message box not yet answered, answers it and returns its text.</summary>
         public static string Answer(DialogResult answer)
         {
             Form box = null;
             Assert.True(Ui.WaitUntil(() => (box = Ui.Run(() => Application.OpenForms.Cast<Form>()
-                .FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible))) != null, 15000), "no message box came");
+                .FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible && f.DialogResult == DialogResult.None))) != null, 15000), "no message box came");
             string text = Ui.Run(() =>
             {
                 string t = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
