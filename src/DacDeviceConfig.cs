@@ -154,10 +154,9 @@ namespace VELNEREX
                 mStrQry += " SELECT D.DEVICE_NAME,D.DEVICE_TYPE, D.CUT_FLAG, D.POSITION_CODE, P.POSITION_NAME, D.JUMP_FIELD_ID";
                 mStrQry += " FROM TB_DEVICE D LEFT OUTER JOIN TB_POSITION_CODE P ON D.POSITION_CODE = P.POSITION_CODE ";
                 mStrQry += " WHERE RECEIVER_ID = {0} AND COMM_ID = 1 AND  BOARD_ID = {1} AND  LOOP_NO = {2}  AND  REPEATER_ID = {3}";
-                // This repeats the join condition in WHERE. Because of it, a circuit whose
-                // POSITION_CODE has no row in TB_POSITION_CODE is not returned, even though the
-                // join is an outer one.
-                mStrQry += " AND DEVICE_ID = {4} AND INOUT_TYPE = '{5}' AND D.POSITION_CODE = P.POSITION_CODE ";
+                // The join is an outer one, so a circuit whose POSITION_CODE has no row in
+                // TB_POSITION_CODE is still returned, with an empty POSITION_NAME.
+                mStrQry += " AND DEVICE_ID = {4} AND INOUT_TYPE = '{5}' ";
 
                 mStrQry = string.Format(mStrQry, RECEIVER_ID, BOARD_ID, LOOP_NO, REPEATER_ID, DEVICE_ID, SqlText(INOUT_TYPE));
 
