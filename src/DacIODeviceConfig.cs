@@ -112,7 +112,7 @@ namespace VELNEREX
                         sQuery = "UPDATE TB_DEVICE SET  DEVICE_NAME = '{0}'";
                         sQuery += ", DEVICE_TYPE = '{1}', POSITION_CODE = '{2}' ";
                         sQuery += ", UPDATE_USER_ID = 'VELNEREX', UPDATE_TIME = current_timestamp";
-                        sQuery += " WHERE RECEIVER_ID = {3} AND COMM_ID = 3 AND BOARD_ID = {4} ";
+                        sQuery += " WHERE RECEIVER_ID = {3} AND COMM_ID = 3 AND BOARD_ID = {4} AND LOOP_NO = 0 AND REPEATER_ID = 0 ";
                         sQuery += " AND DEVICE_ID = {5} AND INOUT_TYPE = '{6}'";
                         sQuery = String.Format(sQuery, SqlText(DEVICE_NAME),SqlText(DEVICE_TYPE),SqlText(POSITION_CODE),
                             RECEIVER_ID,BOARD_ID,DEVICE_ID,SqlText(INOUT_TYPE));
