@@ -511,8 +511,8 @@ namespace VELNEREX
         {
             try
             {
-                // Existence is checked by symbol and type together, but the update below matches
-                // on DEVICE_TYPE alone and so changes that type under every symbol.
+                // Existence is checked by symbol and type together, and the update below matches
+                // on both as well.
                 DataTable dataTable = this.Device_Type_Select(SYMBOL_TYPE, DEVICE_TYPE);
 
                 if (dataTable.Rows.Count == 0)
@@ -528,7 +528,7 @@ namespace VELNEREX
                 {
                     string strSQL = "UPDATE  TB_DEVICE_TYPE SET DEVICE_TYPE_NAME = '{0}',SYMBOL_TYPE='{1}',USE_FLAG='{2}' ";
                     strSQL += ", UPDATE_USER_ID = 'VELNEREX', UPDATE_TIME = current_timestamp";
-                    strSQL += " WHERE DEVICE_TYPE = '{3}'";
+                    strSQL += " WHERE DEVICE_TYPE = '{3}' AND SYMBOL_TYPE = '{1}'";
                     strSQL = string.Format(strSQL, Escape(DEVICE_TYPE_NAME), Escape(SYMBOL_TYPE), Escape(USE_FLAG), Escape(DEVICE_TYPE));
 
                     this.ExecuteNonQuery(strSQL);
