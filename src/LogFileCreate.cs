@@ -32,8 +32,8 @@ namespace VELNEREX
             // The comparison is exact and case-sensitive, so "on" or " ON" disables logging.
             if (Log_ONOFF == "ON")
             {
-                // The default keeps 30 days. This default holds when Log_Cnt is empty or has no
-                // digit. A value like "1a" passes CheckNumber and then throws in Convert.ToInt32.
+                // The default keeps 30 days. This default holds when Log_Cnt is empty or is not
+                // made of digits only, such as "1a".
                 int Log_Cnt = 30;
 
                 if (Log_Cnt_Temp != "")
@@ -187,12 +187,11 @@ namespace VELNEREX
         /// <returns>True = 숫자형식, False = 문자형식</returns>
         public static bool CheckNumber(string letter)
         {
-            // Returns true when the string has at least one digit anywhere, not only when the
-            // whole string is numeric. For example, "12" and "1a" both return true, and "ab"
-            // returns false.
+            // Returns true only when the whole string is made of digits. For example, "12"
+            // returns true, and "1a" and "ab" return false.
             bool result = true;
 
-            Regex reg = new Regex(@"[0-9]");
+            Regex reg = new Regex(@"^[0-9]+$");
 
             bool check = reg.IsMatch(letter);
 
