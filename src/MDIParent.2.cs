@@ -850,6 +850,11 @@ namespace VELNEREX
                         FireEventProcess_Text(txtFirstFireWarnningMessage, FireList_Accumulation[0].ToString());
                         FireEventProcess_Text(labelFireAlert, "화재축적상태 발생");
                     }
+                    else
+                    {
+                        FireEventProcess_Text(txtFirstFireWarnningMessage, "");
+                        FireEventProcess_Text(labelFireAlert, "");
+                    }
 
                     if (_Data.FireDeskMode == true)
                     {
