@@ -294,6 +294,7 @@ namespace VELNEREX
                     || (AnalogDetecterValue_Input!=analogValue))
                 {
                     this.input1 = inputCompute(analogValue,analogLevel,mdi);
+                    this.AnalogDetecterValue_Input = analogValue;
                     ret = true;
                 }
             }catch( Exception ex ){
