@@ -30,10 +30,12 @@ namespace VELNEREX
 
         public void Start(string Key)
         {
-            // Calling Start on a thread that was already started throws ThreadStateException.
+            // Only a thread not yet started is started; Create has already started the ones it
+            // stores.
             if (CreatedThread.Contains(Key))
             {
-                ((System.Threading.Thread)CreatedThread[Key]).Start();
+                System.Threading.Thread thread = (System.Threading.Thread)CreatedThread[Key];
+                if ((thread.ThreadState & ThreadState.Unstarted) != 0) { thread.Start(); }
             }
         }
 
