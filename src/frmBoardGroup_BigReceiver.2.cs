@@ -50,8 +50,8 @@ namespace VELNEREX {
 			try {
 				MDIParent mdi = (MDIParent)this.MdiParent;
 				SocketUI ui = mdi.ui;
-				// The button stays disabled until BoardInfoAll runs. Both its early return and its
-				// finally block re-enable it.
+				// The button stays disabled until BoardInfoAll runs or the command cannot be sent. Both
+				// BoardInfoAll's early return and its finally block re-enable it, as does the catch below.
 				button_end(false);
 				LFC.Log("타입: 수신기 조작 로그, 메세지: 시스템정보-중계기 상태보기-읽기명령 클릭");
 				dCommandResponse cmd = new dCommandResponse(BoardInfoAll);
@@ -60,6 +60,7 @@ namespace VELNEREX {
 				cmdInfo.ApplyRange = "B";		// 상태표시창 데이터를 의미
 				ui.runCommand(cmdInfo);
 			}catch(Exception ex) {
+				button_end(true);
 				Util.UErrorMessage(ex);
 			}
 		}
