@@ -372,6 +372,7 @@ namespace VELNEREX
 					else
 					{
 						btnInWrite.Enabled = true;
+						chkDeviceCutFlag.Enabled = true;
                         // A cut loop overrides everything and disables all commands, even for a
                         // point that exists.
                         if (CutFlag)
@@ -467,7 +468,7 @@ namespace VELNEREX
 
                     // Sets how many point columns each repeater type uses: A uses 2, B uses 4, C
                     // and D use 1. The remaining columns keep the style they had before.
-                    if (dt.RepeaterType.Equals("A"))
+                    if (dt.RepeaterType == "A")
                     {
                         for (int k = 0; k < 2; k++)
                         {
@@ -477,7 +478,7 @@ namespace VELNEREX
                             dataGridView2.Columns[k].DefaultCellStyle = dc1Style;
                         }
                     }
-                    else if (dt.RepeaterType.Equals("B"))
+                    else if (dt.RepeaterType == "B")
                     {
                         for (int k = 0; k < 4; k++)
                         {
@@ -487,7 +488,7 @@ namespace VELNEREX
                             dataGridView2.Columns[k].DefaultCellStyle = dc1Style;
                         }
                     }
-                    else if (dt.RepeaterType.Equals("C") || dt.RepeaterType.Equals("D"))
+                    else if (dt.RepeaterType == "C" || dt.RepeaterType == "D")
                     {
                         for (int k = 0; k < 1; k++)
                         {
@@ -507,7 +508,7 @@ namespace VELNEREX
 
 						if (dt != null)
 						{
-							if (dt.RepeaterType.Equals("A"))
+							if (dt.RepeaterType == "A")
 							{
 								// Each live point shows "-" when no device type is configured for
 								// that index. Otherwise it shows the status text built from the
@@ -524,7 +525,7 @@ namespace VELNEREX
 								rows.Add(InRow);
 								rows.Add(OutRow);
 							}
-							else if (dt.RepeaterType.Equals("B"))
+							else if (dt.RepeaterType == "B")
 							{
 								string[] InRow = {
 													 (dt.inDeviceTypeInfos[0] == null ? "-" : DeviceStatusText.InputText(unit.Repeater_Input1, dt.inDeviceTypeInfos[0].CutFlag)),
@@ -542,7 +543,7 @@ namespace VELNEREX
 								rows.Add(InRow);
 								rows.Add(OutRow);
 							}
-                            else if (dt.RepeaterType.Equals("C") || dt.RepeaterType.Equals("D"))
+                            else if (dt.RepeaterType == "C" || dt.RepeaterType == "D")
                             {
                                 string[] InRow = {
 													 (dt.inDeviceTypeInfos[0] == null ? "-" : DeviceStatusText.InputText(unit.Repeater_Input1, dt.inDeviceTypeInfos[0].CutFlag))
@@ -562,21 +563,21 @@ namespace VELNEREX
 
 						if (dt != null)
 						{
-							if (dt.RepeaterType.Equals("A"))
+							if (dt.RepeaterType == "A")
 							{
 								string[] InRow = { "-", "-", "", "" };
 								string[] OutRow = { "-", "-", "", "" };
 								rows.Add(InRow);
 								rows.Add(OutRow);
 							}
-							else if (dt.RepeaterType.Equals("B"))
+							else if (dt.RepeaterType == "B")
 							{
 								string[] InRow = { "-", "-", "-", "-" };
 								string[] OutRow = { "-", "-", "-", "-" };
 								rows.Add(InRow);
 								rows.Add(OutRow);
 							}
-                            else if (dt.RepeaterType.Equals("C") || dt.RepeaterType.Equals("D"))
+                            else if (dt.RepeaterType == "C" || dt.RepeaterType == "D")
                             {
                                 string[] InRow = { "-", "", "", "" };
                                 string[] OutRow = { "-", "", "", "" };
@@ -680,7 +681,7 @@ namespace VELNEREX
                                 break;
                             }
                         }
-                        else if (mdi.ui.MyReceiverTypeInfo.MyBoardType[i].Loop1CutFlag == false)
+                        if (mdi.ui.MyReceiverTypeInfo.MyBoardType[i].Loop1CutFlag == false)
                         {
                             if (mdi.ui.MyReceiverTypeInfo.MyBoardType[i].Loop1UseFlag == true)
                             {
@@ -689,7 +690,7 @@ namespace VELNEREX
                                 break;
                             }
                         }
-                        else if (mdi.ui.MyReceiverTypeInfo.MyBoardType[i].Loop2CutFlag == false)
+                        if (mdi.ui.MyReceiverTypeInfo.MyBoardType[i].Loop2CutFlag == false)
                         {
                             if (mdi.ui.MyReceiverTypeInfo.MyBoardType[i].Loop2UseFlag == true)
                             {
@@ -698,7 +699,7 @@ namespace VELNEREX
                                 break;
                             }
                         }
-                        else if (mdi.ui.MyReceiverTypeInfo.MyBoardType[i].Loop3CutFlag == false)
+                        if (mdi.ui.MyReceiverTypeInfo.MyBoardType[i].Loop3CutFlag == false)
                         {
                             if (mdi.ui.MyReceiverTypeInfo.MyBoardType[i].Loop3UseFlag == true)
                             {
@@ -841,10 +842,12 @@ namespace VELNEREX
                             if (boardID == 0)
                             {
                                 tRepeaterReadThreadStatus = 0;
+                                break;
                             }
-                            if (loopNo != 0 && loopNo != 1)
+                            if (loopNo < 0 || loopNo > 3)
                             {
                                 tRepeaterReadThreadStatus = 0;
+                                break;
                             }
 
                             // The counter goes up by one per pass and is reset once it passes 4.
