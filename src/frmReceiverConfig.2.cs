@@ -469,9 +469,8 @@ namespace VELNEREX
             {
                 if (MessageBox.Show("경고! 수신기 동작에 문제가 생길수 있습니다! 확인 버튼 누르면, 반드시 상위의 모든 데이타 저장(수신기 쓰기) 버튼 눌러주시길 바랍니다. 실행하시겠습니까?", Application.ProductName, MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
-                    // Sets the form-wide cmd, so after this the mode left by a receiver edit is
-                    // gone.
-                    cmd = QUERYMode.InsertAndUpdate;
+                    // Uses a local cmd, so the mode left by a receiver edit is kept.
+                    QUERYMode cmd = QUERYMode.InsertAndUpdate;
                     Util.ChkComboBox(cboComPort1, "포트");
                     Util.ChkComboBox(cboDataBit1, "데이터비트");
                     Util.ChkComboBox(cboStopBit1, "정지비트");
@@ -543,7 +542,7 @@ namespace VELNEREX
             {
                 if (MessageBox.Show("경고! 수신기 동작에 문제가 생길수 있습니다! 확인 버튼 누르면, 반드시 상위의 모든 데이타 저장(수신기 쓰기) 버튼 눌러주시길 바랍니다. 실행하시겠습니까?", Application.ProductName, MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
-                    cmd = QUERYMode.InsertAndUpdate;
+                    QUERYMode cmd = QUERYMode.InsertAndUpdate;
                     Util.ChkComboBox(cboComPort2, "포트");
                     Util.ChkComboBox(cboDataBit2, "데이터비트");
                     Util.ChkComboBox(cboStopBit2, "정지비트");
@@ -605,7 +604,7 @@ namespace VELNEREX
             {
                 if (MessageBox.Show("경고! 수신기 동작에 문제가 생길수 있습니다! 확인 버튼 누르면, 반드시 상위의 모든 데이타 저장(수신기 쓰기) 버튼 눌러주시길 바랍니다. 실행하시겠습니까?", Application.ProductName, MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
-                    cmd = QUERYMode.InsertAndUpdate;
+                    QUERYMode cmd = QUERYMode.InsertAndUpdate;
                     Util.ChkComboBox(cboComPort3, "포트");
                     Util.ChkComboBox(cboDataBit3, "데이터비트");
                     Util.ChkComboBox(cboStopBit3, "정지비트");
@@ -666,7 +665,7 @@ namespace VELNEREX
             {
                 if (MessageBox.Show("경고! 수신기 동작에 문제가 생길수 있습니다! 확인 버튼 누르면, 반드시 상위의 모든 데이타 저장(수신기 쓰기) 버튼눌러주시길 바랍니다. 실행하시겠습니까?", Application.ProductName, MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
-                    cmd = QUERYMode.InsertAndUpdate;
+                    QUERYMode cmd = QUERYMode.InsertAndUpdate;
                     Util.ChkComboBox(cboComPort4, "포트");
                     Util.ChkComboBox(cboDataBit4, "데이터비트");
                     Util.ChkComboBox(cboStopBit4, "정지비트");

@@ -32,10 +32,9 @@ namespace VELNEREX
             {
                 if (MessageBox.Show("경고! 수신기 동작에 문제가 생길수 있습니다! 확인 버튼 누르면, 반드시 상위의 모든 데이타 저장(수신기 쓰기) 버튼 눌러주시길 바랍니다. 실행하시겠습니까?", Application.ProductName, MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
-                    // The mode is set before validation, so it stays InsertAndUpdate even when a
-                    // later check throws. Any failure ends up in the catch block, and Comm_Update
-                    // is not reached.
-                    cmd = QUERYMode.InsertAndUpdate;
+                    // A local mode, so the mode left by a receiver edit is kept. Any failure of the
+                    // checks below ends up in the catch block, and Comm_Update is not reached.
+                    QUERYMode cmd = QUERYMode.InsertAndUpdate;
 
                     Util.ChkComboBox(this.cboComPort5, "포트");
                     Util.ChkComboBox(this.cboDataBit5, "데이터비트");
