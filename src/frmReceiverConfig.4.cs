@@ -487,9 +487,9 @@ namespace VELNEREX
                 if ((ds.Tables[0].Rows != null) && (ds.Tables[0].Rows.Count > 0))
                 {
                     // The bound here is 65 for IFC3300, while the end check in
-                    // GetResponseWriteRepeaterInfoBlock uses 64. Board numbers that reach this
+                    // GetResponseWriteRepeaterInfoBlock uses 64. Board numbers above this
                     // bound are advanced without a write, so the chain still reaches its end.
-                    if (InfoWriteBoardNo < BoardCount)
+                    if (InfoWriteBoardNo <= BoardCount)
                     {
                         // When a block is sent, the chain continues only from its response
                         // callback. When nothing is sent, the response handler is called directly
