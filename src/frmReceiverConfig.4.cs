@@ -345,6 +345,11 @@ namespace VELNEREX
                     System.Windows.Forms.Application.ProductName,
                     System.Windows.Forms.MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
                 {
+                    // The repeater data is saved to the database first, because the blocks written
+                    // to the receiver are read back from it. A failed save stops here, before the
+                    // screen is locked.
+                    this.btnRepeaterSave_Click(btnReceiverWrite, System.EventArgs.Empty);
+
                     // The timer ticks once a second. The handler is removed before it is added
                     // again, so that repeated runs do not attach it twice.
                     timer.Enabled = true;
@@ -364,10 +369,6 @@ namespace VELNEREX
                     Cursor = Cursors.WaitCursor;
 
                     mdi.CommandLog(MappingStatus.FaultOn, string.Format("수신기설정-전체중계기 쓰기"));
-
-                    // The repeater data is saved to the database first, because the blocks written
-                    // to the receiver are read back from it.
-                    this.btnRepeaterSave_Click(btnReceiverWrite, System.EventArgs.Empty);
 
                     mdi.MDIReceiverConfig_Change_Flag = ThisReceiverConfig_Change_Flag = false;
                     

@@ -208,6 +208,8 @@ namespace VELNEREX
 			}
 			catch (Exception except)
 			{
+				if (sender == this.btnReceiverWrite)
+					throw;
 				Util.UErrorMessage(except);
 			}
 			finally
