@@ -405,10 +405,10 @@ namespace VELNEREX
                 int mLine = 10;
                 if (dataGridView1.Rows.Count > mLine)
                 {
-                    // Keeps the first ten rows and drops every row from index 10 on. The new row
+                    // Keeps the last ten rows and drops the older rows before them. The new row
                     // is then appended at the end, so the grid holds at most 11 rows. Example:
-                    // with 12 rows, two removals at index 10 leave 10, and the add makes 11.
-                    for (int ii = dataGridView1.Rows.Count, jj = mLine; jj < ii; jj++) dataGridView1.Rows.RemoveAt(mLine);
+                    // with 12 rows, two removals at index 0 leave 10, and the add makes 11.
+                    for (int ii = dataGridView1.Rows.Count, jj = mLine; jj < ii; jj++) dataGridView1.Rows.RemoveAt(0);
                 }
                 // The grid records the message passed in, not the event chosen from the log. A
                 // null message throws here after the title and picture are already updated, and
@@ -482,6 +482,7 @@ namespace VELNEREX
                     mList = (EventLogInfo)eventLogInfos[keys[keys.Length - 1]];
                     if (ml_Count > 0)
                     {
+                        mList = null;
                         for (int j = keys.Length - 1; j >= 0; j--)
                         {
                             EventLogInfo mList2 = (EventLogInfo)eventLogInfos[keys[j]];
@@ -579,7 +580,7 @@ namespace VELNEREX
                 int mLine = 10;
                 if (dataGridView1.Rows.Count > mLine)
                 {
-                    for (int ii = dataGridView1.Rows.Count, jj = mLine; jj < ii; jj++) dataGridView1.Rows.RemoveAt(mLine);
+                    for (int ii = dataGridView1.Rows.Count, jj = mLine; jj < ii; jj++) dataGridView1.Rows.RemoveAt(0);
                 }
                 // Records the incoming message; a null message throws here after the title and
                 // picture have changed.
