@@ -77,6 +77,11 @@ namespace VELNEREX.Tests
                         Assert.Equal("화재발생", Get<Label>(alarm, "lblTitle").Text);
                         Assert.True(fault.Visible);
                         Assert.Equal("FAULT발생", Get<Label>(fault, "lblTitle").Text);
+
+                        // the pop-up's history holds at most 11 rows and drops the oldest first
+                        for (int i = 1; i <= 12; i++) m.ShowMessageForm(MappingStatus.FireOn, "시험" + i, "");
+                        Assert.Equal(Enumerable.Range(2, 11).Select(i => "시험" + i),
+                            Get<DataGridView>(alarm, "dataGridView1").Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[1].Value));
                     });
 
                     d.Type("recover");
@@ -381,11 +386,18 @@ namespace VELNEREX.Tests
                         Assert.Equal(1, Get<ListBox>(f, "lstField").SelectedIndex);
                         Assert.Same(Get<frmWarningBox>(m, "warningForm"), m.ActiveMdiChild);
                     });
+
+                    // a device whose position code has no position row jumps too
+                    TestDb.Exec("UPDATE TB_DEVICE SET JUMP_FIELD_ID = 2, POSITION_CODE = '' WHERE RECEIVER_ID = 1 AND REPEATER_ID = 2 AND DEVICE_ID = 1 AND INOUT_TYPE = 'I'");
+                    d.Type("fire 1 0 2 1");
+                    Assert.True(Ui.WaitUntil(() => Ui.Run(() => m.fireCount == 2), 8000), d.Log);
+                    Assert.Equal(0, Ui.Run(() => Get<ListBox>(m.MdiChildren.OfType<FormField>().Single(x => !x.IsDisposed), "lstField").SelectedIndex));
                 }
             }
             finally
             {
                 TestDb.Exec("UPDATE TB_CONFIG SET JUMP_FIELD = 'N' WHERE RECEIVER_ID = 1");
+                TestDb.Exec("UPDATE TB_DEVICE SET JUMP_FIELD_ID = NULL, POSITION_CODE = '01' WHERE RECEIVER_ID = 1 AND REPEATER_ID = 2 AND DEVICE_ID = 1 AND INOUT_TYPE = 'I'");
                 if (m != null) CloseMain(m);
             }
         }
@@ -596,6 +608,14 @@ namespace VELNEREX.Tests
                 Assert.Equal(before, File.Exists(today) ? new FileInfo(today).Length : 0);
             }
             finally { Environment.CurrentDirectory = cwd; }
+            try
+            {
+                // a number of days to keep that is not all digits keeps the default of 30
+                Environment.CurrentDirectory = ConfigDir("ON", "1a");
+                new LogFileCreate().Log("보관일수 1a");
+                Assert.Contains("보관일수 1a", File.ReadAllText(today));
+            }
+            finally { Environment.CurrentDirectory = cwd; }
 
             Directory.CreateDirectory(dir);
             string old = Path.Combine(dir, "Log19990101.log"), oldText = Path.Combine(dir, "Log19990101.txt"), recent = Path.Combine(dir, "Log19990102.log");
@@ -683,12 +703,12 @@ namespace VELNEREX.Tests
         }
 
         /// <summary>A folder holding a Config.ini whose [PROGRAM] Log_ONOFF is onOff, and the run folder's images.</summary>
-        private static string ConfigDir(string onOff)
+        private static string ConfigDir(string onOff, string keepDays = "30")
         {
             string dir = Path.Combine(Path.GetTempPath(), "velnerex-log-" + onOff);
             Directory.CreateDirectory(Path.Combine(dir, "image"));
             foreach (string f in Directory.GetFiles(Path.Combine(AppDir, "image"))) File.Copy(f, Path.Combine(dir, "image", Path.GetFileName(f)), true);
-            File.WriteAllText(Path.Combine(dir, "Config.ini"), "[PROGRAM]\nLog_ONOFF=" + onOff + "\nLog_Cnt=30\n");
+            File.WriteAllText(Path.Combine(dir, "Config.ini"), "[PROGRAM]\nLog_ONOFF=" + onOff + "\nLog_Cnt=" + keepDays + "\n");
             return dir;
         }
 
