@@ -3,7 +3,7 @@ namespace VELNEREX
     public partial class MDIParent
     {
         /// <summary>
-        /// 필수 디자이너 변수입니다. (InitializeComponent 는 MDIParent.5.cs 에 있다)
+        /// 필수 디자이너 변수입니다. (InitializeComponent 는 MDIParent.InitializeComponent.cs 에 있다)
         /// </summary>
         private System.ComponentModel.IContainer components = null;
 

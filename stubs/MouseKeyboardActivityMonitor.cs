@@ -1,5 +1,5 @@
 // Stand-in for the MouseKeyboardActivityMonitor library (global keyboard/mouse hooks).
-// Only MDIParent.4.cs uses it: the namespaces in its using lines and KeyboardHookListener.Dispose()
+// Only MDIParent.TrayAndDatabase.cs uses it: the namespaces in its using lines and KeyboardHookListener.Dispose()
 // on the hook field of the unused tray code. Nothing here installs a hook.
 using System;
 

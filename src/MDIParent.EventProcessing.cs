@@ -147,7 +147,7 @@ namespace VELNEREX
         private string strImgPathBtnMenu7o = "btnMenu7_ov.png";
         private string strImgPathBtnMenu7d = "btnMenu7_dn.png";
 
-        // 트레이, 키보드 훅, DB 시험 (MDIParent.4.cs)
+        // 트레이, 키보드 훅, DB 시험 (MDIParent.TrayAndDatabase.cs)
         private NotifyIcon trayIcon = null;
         private ContextMenu trayMenu = null;
         private KeyboardHookListener m_KeyboardHookManager = null;
@@ -276,7 +276,7 @@ namespace VELNEREX
         }
         #endregion
 
-        #region 수신기 DB 읽기 (FireDesk.2.cs 와 같은 내용을 이 수신기로 읽는다)
+        #region 수신기 DB 읽기 (FireDesk.ButtonsAndData.cs 와 같은 내용을 이 수신기로 읽는다)
         public void GetBoardDB()
         {
             DacBoardConfig db = new DacBoardConfig(myReceiverID);
