@@ -221,10 +221,9 @@ namespace VELNEREX
                         {
                             l0 = chk0.Checked;
                             brdinfos[i].Loop0CutFlagChange = l0;
-                            // ichange counts enabled loops that are checked (blocked) after the
-                            // edit, not loops whose state changed. If every enabled loop is
-                            // unchecked, ichange stays 0 and no command is sent to the receiver,
-                            // even if blocks were just lifted.
+                            // Writing LoopNCutFlagChange sets the cut flag, and reading it returns
+                            // the change marker, so ichange counts enabled loops whose cut state
+                            // changed; lifting blocks counts too.
                             if (brdinfos[i].Loop0CutFlagChange) ichange++;
                         }
                         if (chk1 != null && chk1.Enabled)
